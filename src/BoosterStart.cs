@@ -1,0 +1,10 @@
+using UnityEngine;
+
+[System.Serializable]
+public class BoosterStart : MonoBehaviour {
+
+public virtual void Update () {
+
+	}
+
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Selections : MonoBehaviour
+{
+	/// <summary>
+	/// Empty body; calling it has no effect.
+	/// </summary>
+	public void Main ()
+	{
+
+	}
+}

@@ -46,7 +46,7 @@ public class Car : MonoBehaviour
     private float gearFourTopSpeed = 1;
 
     public static bool thrustDown2;
-    private bool canBoost;
+    public bool canBoost;
     private bool boostDown;
     private float boostMax = 1.5f;
     public bool flipMe;
@@ -1534,4 +1534,17 @@ public class Car : MonoBehaviour
     {
         wheels = new Wheel[frontWheels.Length + rearWheels.Length];
     }
+}
+
+/// <summary>
+/// One wheel of the bike: its collider, its graphics, and whether it steers or drives.
+/// </summary>
+[System.Serializable]
+public class Wheel
+{
+    public WheelCollider collider;
+    public Transform wheelGraphic;
+    public Transform tireGraphic;
+    public bool driveWheel = false;
+    public bool steerWheel = false;
 }

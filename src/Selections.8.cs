@@ -1,7 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-public class Selections : MonoBehaviour
+public partial class Selections : MonoBehaviour
 {
 	/// <summary>
 	/// Empty body; calling it has no effect.

@@ -67,10 +67,10 @@ public class SlowDownScript : MonoBehaviour
 			if (other.tag == "SlowSpot")
 			{
 				slowBump.audio.Play();
-				BikeObject.GetComponent<Car>().slowSpeed = 0.5f;
-				BikeObject.GetComponent<Car>().ShieldSubtract(25);
-				BikeModel.GetComponent<HitMaterial>().hit();
-				RiderModel.GetComponent<HitMaterial>().hit();
+				Car.slowSpeed = 0.5f;
+				StartCoroutine(BikeObject.GetComponent<Car>().ShieldSubtract(25));
+				StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+				StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 			}
 			if (other.tag == "Mine")
 			{
@@ -79,24 +79,24 @@ public class SlowDownScript : MonoBehaviour
 				timer = true;
 				mineShot.audio.Play();
 				setTime = Time.time + explodeTime;
-				BikeObject.GetComponent<Car>().slowSpeed = 0.5f;
-				BikeObject.GetComponent<Car>().thrustMultiply = 0;
+				Car.slowSpeed = 0.5f;
+				Car.thrustMultiply = 0;
 				Car.thrust = 0;
 				// constantForce is read, edited and written back as a copy, so the forward push
 				// stops while sideways and vertical parts stay.
 				Vector3 relativeForce = rigidbody.constantForce.relativeForce;
 				relativeForce.z = 0;
 				rigidbody.constantForce.relativeForce = relativeForce;
-				BikeObject.GetComponent<Car>().boom = true;
+				Car.boom = true;
 				// Upward impulse of 50000 with random yaw push and spin; BoomTimer applies the
 				// matching -50000 downward impulse.
 				rigidbody.AddForce(0, 50000, 0, ForceMode.Impulse);
 				rigidbody.AddRelativeForce(0, 0, UnityEngine.Random.Range(-20000, 20000), ForceMode.Impulse);
 				rigidbody.AddRelativeTorque(UnityEngine.Random.Range(-50000, 50000), 0, UnityEngine.Random.Range(-80000, 80000), ForceMode.Impulse);
 				rigidbody.useGravity = true;
-				BikeObject.GetComponent<Car>().ShieldSubtract(150);
-				BikeModel.GetComponent<HitMaterial>().hit();
-				RiderModel.GetComponent<HitMaterial>().hit();
+				StartCoroutine(BikeObject.GetComponent<Car>().ShieldSubtract(150));
+				StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+				StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 			}
 		}
 	}
@@ -111,11 +111,11 @@ public class SlowDownScript : MonoBehaviour
 		{
 			if (other.tag == "SlowSpot")
 			{
-				BikeObject.GetComponent<Car>().slowSpeed = 1;
+				Car.slowSpeed = 1;
 			}
 			if (other.tag == "Mine")
 			{
-				BikeObject.GetComponent<Car>().slowSpeed = 1;
+				Car.slowSpeed = 1;
 			}
 		}
 	}
@@ -126,9 +126,9 @@ public class SlowDownScript : MonoBehaviour
 		// The forward constant force zeroed on impact is not restored here.
 		rigidbody.useGravity = false;
 		rigidbody.AddForce(0, -50000, 0, ForceMode.Impulse);
-		BikeObject.GetComponent<Car>().slowSpeed = 1;
+		Car.slowSpeed = 1;
 		Car.thrust = startThrust;
-		BikeObject.GetComponent<Car>().boom = false;
+		Car.boom = false;
 	}
 
 	/// <summary>
@@ -137,11 +137,11 @@ public class SlowDownScript : MonoBehaviour
 	public virtual void CollideTimer()
 	{
 		timer2 = false;
-		BikeObject.GetComponent<Car>().collided = false;
-		BikeObject.GetComponent<Car>().slowSpeed = 1;
+		Car.collided = false;
+		Car.slowSpeed = 1;
 		Car.thrust = startThrust;
-		BikeObject.GetComponent<Car>().boom = false;
-		BikeObject.GetComponent<Car>().thrustDown = true;
+		Car.boom = false;
+		Car.thrustDown = true;
 	}
 
 	public virtual void Shot()
@@ -151,61 +151,61 @@ public class SlowDownScript : MonoBehaviour
 			rigidbody.AddForce(0, 5000, 1000, ForceMode.Impulse);
 			hit++;
 			shot.audio.Play();
-			BikeObject.GetComponent<Car>().ShieldSubtract(25);
-			BikeModel.GetComponent<HitMaterial>().hit();
-			RiderModel.GetComponent<HitMaterial>().hit();
+			StartCoroutine(BikeObject.GetComponent<Car>().ShieldSubtract(25));
+			StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+			StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 		}
 	}
 
 	public virtual void Collided()
 	{
-		BikeObject.GetComponent<Car>().collided = true;
+		Car.collided = true;
 		timer2 = true;
-		BikeObject.GetComponent<Car>().slowSpeed = 0.5f;
-		BikeObject.GetComponent<Car>().thrustMultiply = 0;
+		Car.slowSpeed = 0.5f;
+		Car.thrustMultiply = 0;
 		Car.thrust = 0;
 		BikeObject.GetComponent<Car>().canBoost = false;
-		BikeObject.GetComponent<Car>().thrustDown = false;
+		Car.thrustDown = false;
 		Vector3 relativeForce = rigidbody.constantForce.relativeForce;
 		relativeForce.z = 0;
 		rigidbody.constantForce.relativeForce = relativeForce;
-		BikeModel.GetComponent<HitMaterial>().hit();
-		RiderModel.GetComponent<HitMaterial>().hit();
+		StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+		StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 	}
 
 	public virtual void BallCollided()
 	{
 		// 0.8 seconds of lost thrust per ball hit; a new hit pushes the end time later.
 		setTime2 = Time.time + collideTime;
-		BikeObject.GetComponent<Car>().collided = true;
+		Car.collided = true;
 		timer2 = true;
-		BikeObject.GetComponent<Car>().slowSpeed = 0.5f;
-		BikeObject.GetComponent<Car>().thrustMultiply = 0;
+		Car.slowSpeed = 0.5f;
+		Car.thrustMultiply = 0;
 		Car.thrust = 0;
 		BikeObject.GetComponent<Car>().canBoost = false;
-		BikeObject.GetComponent<Car>().thrustDown = false;
+		Car.thrustDown = false;
 		Vector3 relativeForce = rigidbody.constantForce.relativeForce;
 		relativeForce.z = 0;
 		rigidbody.constantForce.relativeForce = relativeForce;
-		BikeModel.GetComponent<HitMaterial>().hit();
-		RiderModel.GetComponent<HitMaterial>().hit();
+		StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+		StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 	}
 
 	public virtual void WallCollided()
 	{
-		BikeObject.GetComponent<Car>().collided = true;
+		Car.collided = true;
 		timer2 = true;
-		BikeObject.GetComponent<Car>().impact = true;
-		BikeObject.GetComponent<Car>().slowSpeed = 0.5f;
-		BikeObject.GetComponent<Car>().thrustMultiply = 0;
+		Car.impact = true;
+		Car.slowSpeed = 0.5f;
+		Car.thrustMultiply = 0;
 		Car.thrust = 0;
 		BikeObject.GetComponent<Car>().canBoost = false;
-		BikeObject.GetComponent<Car>().thrustDown = false;
+		Car.thrustDown = false;
 		Vector3 relativeForce = rigidbody.constantForce.relativeForce;
 		relativeForce.z = 0;
 		rigidbody.constantForce.relativeForce = relativeForce;
-		BikeModel.GetComponent<HitMaterial>().hit();
-		RiderModel.GetComponent<HitMaterial>().hit();
+		StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+		StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 	}
 
 	public virtual void LaserHit()
@@ -213,9 +213,9 @@ public class SlowDownScript : MonoBehaviour
 		if (!energyStop)
 		{
 			laser.audio.Play();
-			BikeObject.GetComponent<Car>().ShieldSubtract(150);
-			BikeModel.GetComponent<HitMaterial>().hit();
-			RiderModel.GetComponent<HitMaterial>().hit();
+			StartCoroutine(BikeObject.GetComponent<Car>().ShieldSubtract(150));
+			StartCoroutine(BikeModel.GetComponent<HitMaterial>().hit());
+			StartCoroutine(RiderModel.GetComponent<HitMaterial>().hit());
 		}
 	}
 

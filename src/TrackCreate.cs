@@ -233,5 +233,14 @@ public partial class TrackCreate : MonoBehaviour
 			CreateTrack7(trackNumber);
         }	
     }
+
+    /// <summary>
+    /// Loading calls this once its bar is full. TrackCreate waits disabled on the StartHelper, so
+    /// enabling it lets Start run, and the chosen track is built once per load.
+    /// </summary>
+    public void GoScript()
+    {
+        enabled = true;
+    }
 #endregion
 }

@@ -3,107 +3,11 @@ using Boo.Lang.Runtime;
 using UnityScript.Lang;
 
 /// <summary>
-/// Each public GameObject field holds one segment prefab; the field names match the move names
-/// handled in NextPointMove, but nothing in this class instantiates them.
+/// The segment prefab fields stand in bo.cs; their names match the move names handled in
+/// NextPointMove, and CreateTrack in trackController.cs instantiates them.
 /// </summary>
-[Serializable]
-public class bo : UnityEngine.MonoBehaviour
+public partial class bo : UnityEngine.MonoBehaviour
 {
-    public UnityEngine.GameObject nextPoint;
-
-    public UnityEngine.GameObject ConnectPipeToFlat;
-
-    public UnityEngine.GameObject ConnectPipeToU;
-
-    public UnityEngine.GameObject ConnectUtoFlat;
-
-    public UnityEngine.GameObject ConnectUtoPipe;
-
-    public UnityEngine.GameObject ConnectFlatToPipe;
-
-    public UnityEngine.GameObject ConnectFlatToU;
-
-    public UnityEngine.GameObject ConnectThinToWide600;
-
-    public UnityEngine.GameObject ConnectThinToWide1200;
-
-    public UnityEngine.GameObject ConnectWideToThin1200;
-
-    public UnityEngine.GameObject Lpipe90_600;
-
-    public UnityEngine.GameObject Rpipe90_600;
-
-    public UnityEngine.GameObject Lpipe90_1200;
-
-    public UnityEngine.GameObject Rpipe90_1200;
-
-    public UnityEngine.GameObject Lpipe180;
-
-    public UnityEngine.GameObject Rpipe180;
-
-    public UnityEngine.GameObject Lpipe270;
-
-    public UnityEngine.GameObject Rpipe270;
-
-    public UnityEngine.GameObject Pipe360;
-
-    public UnityEngine.GameObject DnPipe01;
-
-    public UnityEngine.GameObject DnPipe02;
-
-    public UnityEngine.GameObject StraightPipe600;
-
-    public UnityEngine.GameObject StraightPipe1200;
-
-    public UnityEngine.GameObject UpPipe01;
-
-    public UnityEngine.GameObject UpPipe02;
-
-    public UnityEngine.GameObject PipeUp600;
-
-    public UnityEngine.GameObject Thin600;
-
-    public UnityEngine.GameObject Thin1200;
-
-    public UnityEngine.GameObject ThinDn01;
-
-    public UnityEngine.GameObject ThinDn02;
-
-    public UnityEngine.GameObject ThinUp01;
-
-    public UnityEngine.GameObject ThinUp02;
-
-    public UnityEngine.GameObject ThinUp600;
-
-    public UnityEngine.GameObject Thin90_L;
-
-    public UnityEngine.GameObject Thin90_R;
-
-    public UnityEngine.GameObject Lu90_600;
-
-    public UnityEngine.GameObject Ru90_600;
-
-    public UnityEngine.GameObject Lu90_1200;
-
-    public UnityEngine.GameObject Ru90_1200;
-
-    public UnityEngine.GameObject Ustraight600;
-
-    public UnityEngine.GameObject Ustraight1200;
-
-    public UnityEngine.GameObject DnU01;
-
-    public UnityEngine.GameObject DnU02;
-
-    public UnityEngine.GameObject UpU01;
-
-    public UnityEngine.GameObject UpU02;
-
-    public UnityEngine.GameObject Uup600;
-
-    public UnityEngine.GameObject Wide600;
-
-    public UnityEngine.GameObject Wide1200;
 
     /// <summary>
     /// Advances the placement marker past one segment so the next segment can be placed at the

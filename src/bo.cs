@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 [System.Serializable]
 public partial class bo : MonoBehaviour

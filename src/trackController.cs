@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class trackController : MonoBehaviour
+public partial class bo : MonoBehaviour
 {
     /// <summary>
     /// Builds the layout chosen by trackNumber by placing track pieces one after another. Each

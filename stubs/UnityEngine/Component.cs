@@ -1,0 +1,142 @@
+// Stand-in for the Unity engine's Component, Behaviour and MonoBehaviour: not the real engine.
+// Scripts get their messages, coroutines and Invoke timers from the stand-in's Engine.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine {
+
+  public class Component : Object {
+
+    internal GameObject go;
+
+    public override string name { get { return go != null ? go.name : base.name; } set { if (go != null) go.name = value; else base.name = value; } }
+    public GameObject gameObject { get { return go; } }
+    public Transform transform { get { return go.transform; } }
+    public string tag { get { return go.tag; } set { go.tag = value; } }
+
+    public AudioSource audio { get { return GetComponent<AudioSource> (); } }
+    public Rigidbody rigidbody { get { return GetComponent<Rigidbody> (); } }
+    public Renderer renderer { get { return GetComponent<Renderer> (); } }
+    public Animation animation { get { return GetComponent<Animation> (); } }
+    public Light light { get { return GetComponent<Light> (); } }
+    public Camera camera { get { return GetComponent<Camera> (); } }
+    public Collider collider { get { return GetComponent<Collider> (); } }
+    public ConstantForce constantForce { get { return GetComponent<ConstantForce> (); } }
+    public GUIText guiText { get { return GetComponent<GUIText> (); } }
+    public GUITexture guiTexture { get { return GetComponent<GUITexture> (); } }
+
+    public Component GetComponent (Type type) { return go.GetComponent (type); }
+    public T GetComponent<T> () where T : Component { return go.GetComponent<T> (); }
+    public Component GetComponent (string type) { return go.GetComponent (type); }
+    public Component[] GetComponentsInChildren (Type type) { return go.GetComponentsInChildren (type); }
+    public T[] GetComponentsInChildren<T> () where T : Component { return go.GetComponentsInChildren<T> (); }
+    public bool CompareTag (string tag) { return go.CompareTag (tag); }
+    public void SendMessage (string methodName) { go.SendMessage (methodName); }
+    public void SendMessage (string methodName, object value) { go.SendMessage (methodName, value); }
+    public void SendMessage (string methodName, object value, SendMessageOptions options) { go.SendMessage (methodName, value, options); }
+  }
+
+  public class Behaviour : Component {
+
+    bool isEnabled = true;
+
+    public bool enabled { get { return isEnabled; } set { isEnabled = value; } }
+  }
+
+  public class MonoBehaviour : Behaviour {
+
+    internal bool awoken;
+    internal bool started;
+    internal int order = Engine.NextOrder ();
+
+    public bool useGUILayout = true;
+
+    public static void print (object message) { Debug.Log (message); }
+
+    public Coroutine StartCoroutine (IEnumerator routine) { return Engine.StartCoroutine (this, routine); }
+
+    public Coroutine StartCoroutine_Auto (IEnumerator routine) { return StartCoroutine (routine); }
+
+    public Coroutine StartCoroutine (string methodName) { return StartCoroutine (methodName, null); }
+
+    public Coroutine StartCoroutine (string methodName, object value) {
+      object result = value == null ? Call (methodName) : Call (methodName, value);
+      return result is IEnumerator e ? StartCoroutine (e) : null;
+    }
+
+    public void StopCoroutine (string methodName) { Engine.coroutines.RemoveAll (c => c.owner == this && c.method == methodName); }
+
+    public void StopAllCoroutines () { Engine.coroutines.RemoveAll (c => c.owner == this); }
+
+    public void Invoke (string methodName, float time) { InvokeRepeating (methodName, time, -1); }
+
+    public void InvokeRepeating (string methodName, float time, float repeatRate) {
+      Engine.invokes.Add (new Engine.PendingInvoke { owner = this, method = methodName, at = Time.time + time, repeat = repeatRate });
+    }
+
+    public void CancelInvoke () { Engine.invokes.RemoveAll (i => i.owner == this); }
+
+    public void CancelInvoke (string methodName) { Engine.invokes.RemoveAll (i => i.owner == this && i.method == methodName); }
+
+    public bool IsInvoking (string methodName) { return Engine.invokes.Exists (i => i.owner == this && i.method == methodName); }
+
+    static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo> ();
+
+    internal static MethodInfo Find (Type type, string name, int args) {
+      if (methods.TryGetValue ((type, name, args), out MethodInfo found)) return found;
+      for (Type t = type; t != null && found == null; t = t.BaseType) {
+        foreach (MethodInfo m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+          if (m.Name == name && m.GetParameters ().Length == args) { found = m; break; }
+        }
+      }
+      return methods[(type, name, args)] = found;
+    }
+
+    /// <summary>Calls a method by name, as the engine calls its messages; null when there is none.</summary>
+    internal object Call (string name, params object[] args) {
+      MethodInfo m = Find (GetType (), name, args.Length);
+      if (m == null && args.Length == 1) { m = Find (GetType (), name, 0); args = new object[0]; }
+      if (m == null) return null;
+      ParameterInfo[] ps = m.GetParameters ();
+      for (int i = 0; i < args.Length; i++) args[i] = Engine.Convert (args[i], ps[i].ParameterType);
+      try {
+        return m.Invoke (this, args);
+      } catch (TargetInvocationException e) {
+        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+        throw;
+      }
+    }
+
+    /// <summary>Delivers a message; a method that returns IEnumerator runs as a coroutine.</summary>
+    internal bool Message (string name, params object[] args) {
+      if (Find (GetType (), name, args.Length) == null && (args.Length != 1 || Find (GetType (), name, 0) == null)) return false;
+      object result = Call (name, args);
+      if (result is IEnumerator e) StartCoroutine (e);
+      return true;
+    }
+  }
+
+  public class YieldInstruction {}
+
+  public sealed class WaitForSeconds : YieldInstruction {
+
+    internal readonly float seconds;
+
+    public WaitForSeconds (float seconds) { this.seconds = seconds; }
+  }
+
+  public sealed class WaitForFixedUpdate : YieldInstruction {}
+
+  public sealed class Coroutine : YieldInstruction {
+
+    internal MonoBehaviour owner;
+    internal string method;
+    internal IEnumerator routine;
+    internal object waiting;
+    internal float resumeAt;
+    internal int stepped = -1;
+    internal bool done;
+  }
+}

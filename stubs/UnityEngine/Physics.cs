@@ -1,0 +1,172 @@
+// Stand-in for the Unity engine's physics: not the real engine. There is no collision detection:
+// a fixed step integrates force (and ConstantForce) into velocity and velocity into position for
+// each non-kinematic Rigidbody. Contact messages come from the host.
+using System.Collections.Generic;
+
+namespace UnityEngine {
+
+  public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+
+  [System.Flags]
+  public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4, CollidedSides = 1, CollidedAbove = 2, CollidedBelow = 4 }
+
+  public class Rigidbody : Component {
+    public Vector3 velocity;
+    public Vector3 angularVelocity;
+    public Vector3 centerOfMass;
+    public float mass = 1;
+    public float drag;
+    public float angularDrag = 0.05f;
+    public bool isKinematic;
+    public bool useGravity = true;
+    public bool freezeRotation;
+    internal Vector3 force, torque;
+
+    public Vector3 position { get { return transform.position; } set { transform.position = value; } }
+    public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
+
+    public void AddForce (Vector3 f) { AddForce (f, ForceMode.Force); }
+    public void AddForce (float x, float y, float z) { AddForce (new Vector3 (x, y, z), ForceMode.Force); }
+    public void AddForce (Vector3 f, ForceMode mode) {
+      switch (mode) {
+        case ForceMode.Force: force += f; break;
+        case ForceMode.Acceleration: force += f * mass; break;
+        case ForceMode.Impulse: velocity += f / mass; break;
+        case ForceMode.VelocityChange: velocity += f; break;
+      }
+    }
+    public void AddForce (float x, float y, float z, ForceMode mode) { AddForce (new Vector3 (x, y, z), mode); }
+    public void AddRelativeForce (float x, float y, float z, ForceMode mode) { AddRelativeForce (new Vector3 (x, y, z), mode); }
+    public void AddRelativeTorque (float x, float y, float z, ForceMode mode) { AddRelativeTorque (new Vector3 (x, y, z)); }
+    public void AddRelativeForce (Vector3 f) { AddForce (transform.TransformDirection (f), ForceMode.Force); }
+    public void AddRelativeForce (Vector3 f, ForceMode mode) { AddForce (transform.TransformDirection (f), mode); }
+    public void AddRelativeForce (float x, float y, float z) { AddRelativeForce (new Vector3 (x, y, z)); }
+    public void AddTorque (Vector3 t) { torque += t; }
+    public void AddRelativeTorque (Vector3 t) { torque += transform.TransformDirection (t); }
+    public void AddRelativeTorque (float x, float y, float z) { AddRelativeTorque (new Vector3 (x, y, z)); }
+    public void AddExplosionForce (float explosionForce, Vector3 explosionPosition, float explosionRadius) {
+      Vector3 d = transform.position - explosionPosition;
+      float falloff = explosionRadius > 0 ? Mathf.Clamp01 (1 - d.magnitude / explosionRadius) : 1;
+      AddForce (d.normalized * explosionForce * falloff, ForceMode.Impulse);
+    }
+    public void Sleep () { velocity = Vector3.zero; angularVelocity = Vector3.zero; }
+    public void WakeUp () {}
+
+    internal void Step (float dt) {
+      ConstantForce cf = GetComponent<ConstantForce> ();
+      if (cf != null && cf.enabled) {
+        force += cf.force + transform.TransformDirection (cf.relativeForce);
+        torque += cf.torque + transform.TransformDirection (cf.relativeTorque);
+      }
+      if (!isKinematic) {
+        if (useGravity) force += Physics.gravity * mass;
+        velocity += force / mass * dt;
+        velocity *= Mathf.Clamp01 (1 - drag * dt);
+        transform.position += velocity * dt;
+        if (!freezeRotation) {
+          angularVelocity += torque / mass * dt;
+          angularVelocity *= Mathf.Clamp01 (1 - angularDrag * dt);
+          if (angularVelocity.sqrMagnitude > 0) {
+            transform.rotation = Quaternion.AngleAxis (angularVelocity.magnitude * dt * Mathf.Rad2Deg, angularVelocity) * transform.rotation;
+          }
+        }
+      }
+      force = Vector3.zero;
+      torque = Vector3.zero;
+    }
+  }
+
+  public class ConstantForce : Behaviour {
+    public Vector3 force;
+    public Vector3 relativeForce;
+    public Vector3 torque;
+    public Vector3 relativeTorque;
+  }
+
+  public class Collider : Component {
+    public bool isTrigger;
+    public bool enabled = true;
+    public Rigidbody attachedRigidbody { get { return GetComponent<Rigidbody> (); } }
+  }
+
+  public class BoxCollider : Collider {}
+  public class SphereCollider : Collider { public float radius = 0.5f; }
+  public class CapsuleCollider : Collider {}
+  public class MeshCollider : Collider { public Mesh sharedMesh; }
+
+  public class CharacterController : Collider {
+    public bool isGrounded;
+    public CollisionFlags Move (Vector3 motion) {
+      transform.position += motion;
+      isGrounded = false;
+      return CollisionFlags.None;
+    }
+  }
+
+  public struct ContactPoint {
+    public Vector3 point;
+    public Vector3 normal;
+  }
+
+  public class Collision {
+    public Collider collider;
+    public Vector3 relativeVelocity;
+    public ContactPoint[] contacts = new ContactPoint[0];
+    public GameObject gameObject { get { return collider.gameObject; } }
+    public Transform transform { get { return collider.transform; } }
+    public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
+  }
+
+  public struct RaycastHit {
+    public Vector3 point;
+    public Vector3 normal;
+    public float distance;
+    public Collider collider;
+    public Transform transform { get { return collider != null ? collider.transform : null; } }
+  }
+
+  public struct WheelFrictionCurve {
+    public float extremumSlip, extremumValue, asymptoteSlip, asymptoteValue, stiffness;
+  }
+
+  public struct JointSpring {
+    public float spring, damper, targetPosition;
+  }
+
+  public struct WheelHit {
+    public Vector3 point, normal, forwardDir, sidewaysDir;
+    public float force, forwardSlip, sidewaysSlip;
+    public Collider collider;
+  }
+
+  public class WheelCollider : Collider {
+    public float radius = 0.5f;
+    public float suspensionDistance = 0.3f;
+    public JointSpring suspensionSpring;
+    public WheelFrictionCurve forwardFriction;
+    public WheelFrictionCurve sidewaysFriction;
+    public float motorTorque, brakeTorque, steerAngle, mass = 1, rpm;
+    public bool isGrounded;
+    public bool GetGroundHit (out WheelHit hit) { hit = new WheelHit (); return false; }
+  }
+
+  public static class Physics {
+    public static Vector3 gravity = new Vector3 (0, -9.81f, 0);
+
+    public static bool Raycast (Vector3 origin, Vector3 direction) { return false; }
+    public static bool Raycast (Vector3 origin, Vector3 direction, float distance) { return false; }
+    public static bool Raycast (Vector3 origin, Vector3 direction, out RaycastHit hit) { hit = new RaycastHit (); return false; }
+    public static bool Raycast (Vector3 origin, Vector3 direction, out RaycastHit hit, float distance) { hit = new RaycastHit (); return false; }
+    public static void IgnoreCollision (Collider a, Collider b) {}
+    public static void IgnoreCollision (Collider a, Collider b, bool ignore) {}
+
+    internal static void Step (float dt) {
+      foreach (GameObject go in Engine.Live ()) {
+        if (!go.activeInHierarchy) continue;
+        foreach (Component c in go.components.ToArray ()) {
+          if (c is Rigidbody rb) rb.Step (dt);
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,49 @@
+// The tests' host: each test starts from a fresh engine, fresh game statics and empty PlayerPrefs,
+// and drives the real scripts through the player's scene builders.
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+public abstract class GameTest {
+
+  protected GameTest () {
+    Engine.Reset ();
+    PlayerPrefs.path = null;
+    foreach (Type t in typeof (AssetHolder).Assembly.GetTypes ()) {
+      foreach (FieldInfo f in t.GetFields (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)) {
+        if (!f.IsLiteral && !f.IsInitOnly) f.SetValue (null, f.FieldType.IsValueType ? Activator.CreateInstance (f.FieldType) : null);
+      }
+      t.TypeInitializer?.Invoke (null, null);
+    }
+    Scenes.Register ();
+  }
+
+  /// <summary>Runs frames until the named scene is loaded, at most limit frames.</summary>
+  protected static void RunUntil (string scene, int limit = 2000) {
+    for (int i = 0; i < limit && Application.loadedLevelName != scene; i++) Engine.Frame ();
+    Assert.Equal (scene, Application.loadedLevelName);
+  }
+
+  /// <summary>Clicks the button on the next frame, then runs a frame for the action the click flags
+  /// and one that redraws the screen after it.</summary>
+  protected static void Click (string label, int number = 1) {
+    Assert.Contains (GUI.drawn, c => c.kind == "Button" && c.text == label);
+    Program.Run ("click " + label + (number > 1 ? " " + number : ""));
+    Engine.Frames (2);
+  }
+
+  protected static bool Shows (string text) { return GUI.drawn.Any (c => c.text == text); }
+
+  protected static T Script<T> () where T : Component { return (T) UnityEngine.Object.FindObjectOfType (typeof (T)); }
+
+  /// <summary>Starts the game at scene 0 and runs it to the title menu.</summary>
+  protected static void ToTitle () {
+    Engine.Load (0);
+    RunUntil ("MainScreen");
+    Engine.Frame ();
+  }
+}

@@ -13,6 +13,7 @@ public static partial class Scenes {
     Scene ("Logo", BuildLogo);
     Scene ("MainScreen", BuildMainScreen);
     Scene ("Instructions", BuildInstructions);
+    Scene ("Results", BuildResults);
   }
 
   static void Scene (string name, Action build) {

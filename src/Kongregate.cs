@@ -40,31 +40,55 @@ public class Kongregate : MonoBehaviour
 		// All Tokens
 		public virtual void  AllTokens ()
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "AllTokens", 1);
+				}
 		}
 
 		// Game Done
 		public virtual void  GameDone ()
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "GameDone", 1);
+				}
 		}
 
 		// T Achievement
 		public virtual void  UnlockT ()
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "UnlockT", 1);
+				}
 		}
 
 		// W Achievement
 		public virtual void  UnlockW ()
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "UnlockW", 1);
+				}
 		}
 
 		// All Achievements
 		public virtual void  UnlockAll ()
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "UnlockAll", 1);
+				}
 		}
 
 		// Round Survival Bonus
 		public virtual void  RoundBonus (int score)
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "RoundBonus", score);
+				}
 		}
 
 		// AWARDING HIGHSCORES
@@ -72,6 +96,10 @@ public class Kongregate : MonoBehaviour
 
 		public virtual void  TrackScore (int tNum, int score2)
 		{
+				if (isKongregate)
+				{
+						Application.ExternalCall ("kongregate.stats.submit", "TrackScore" + tNum, score2);
+				}
 		}
 
 		public virtual void  Main ()

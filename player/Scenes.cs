@@ -13,6 +13,7 @@ public static partial class Scenes {
     Scene ("Logo", BuildLogo);
     Scene ("MainScreen", BuildMainScreen);
     Scene ("Instructions", BuildInstructions);
+    Scene ("TrackSelect", BuildTrackSelect);
   }
 
   static void Scene (string name, Action build) {

@@ -313,9 +313,8 @@ public partial class Selections : MonoBehaviour
 			else {
 				UnLocked2.transform.position = new Vector3( 0.2f + modelsOffset , 0.92f , -9.68f );
 				progStyle02 = progNoStyle;
-				// The completion check compares against 35, but the text shows "/30". Scores from
-				// 30 to 34 therefore display as, for example, "32/30" rather than "Completed".
-				if (ptsT22 < 35) tProg02 = ptsT22.ToString() + "/30"; else tProg02 = "Completed";
+				// Nice uses a 35-point target.
+				if (ptsT22 < 35) tProg02 = ptsT22.ToString() + "/35"; else tProg02 = "Completed";
 			}
 			// This line runs last, so it decides slot 1's style whatever the branches above
 			// assigned.

@@ -53,8 +53,8 @@ public class ResultsTests : GameTest {
     Assert.Equal (1, PlayerPrefs.GetInt ("tNum4"));
     Assert.Equal (1, PlayerPrefs.GetInt ("Display1"));
     Assert.True (Shows ("You've unlocked a new track in the U.S.") && Shows ("You've unlocked a new Weapon!"));
-    string printed = Printed (() => Click ("Continue"));
-    Assert.Contains ("The player holds no scene TrackSelect", printed);
+    Click ("Continue");
+    Assert.Equal ("TrackSelect", Application.loadedLevelName);
     Assert.True (GameObject.FindWithTag ("AssetHolder").audio.isPlaying);
   }
 

@@ -51,15 +51,19 @@ public class MenuTests : GameTest {
   }
 
   [Fact]
-  public void StartGameAndPracticeSetModesAndLeaveForTrackSelect () {
+  public void ContinueThenPracticeOrStartGameSetModesAndLoadTrackSelect () {
     PlayerPrefs.SetString ("LiveGame", "LG");
     PlayerPrefs.SetString ("Level", "LL");
     ToTitle ();
+    Click ("Continue");
     Click ("Practice");
+    RunUntil ("TrackSelect", 2);
     Assert.True (AssetHolder.practiceTogg);
     Assert.False (AssetHolder.pointsTogg);
-    ToTitle ();
+    Engine.Load ("MainScreen");
+    Engine.Frame ();
     Click ("Start Game");
+    RunUntil ("TrackSelect", 2);
     Assert.False (AssetHolder.practiceTogg);
     Assert.True (AssetHolder.pointsTogg && AssetHolder.obsticleTogg);
   }

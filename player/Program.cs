@@ -43,7 +43,7 @@ public static class Program {
       case "touch": Scenes.Touch (words[1], words[2], words.Length > 3 ? words[3] : "enter"); break;
       case "send": Scenes.Find (words[1]).SendMessage (words[2], words.Length > 3 ? string.Join (" ", words.Skip (3)) : null); break;
       case "load": Engine.Load (int.TryParse (rest, out int index) ? (object) index : rest); break;
-      case "add": Scenes.Add (words[1], words[2]); break;
+      case "add": Scenes.Add (words[1], words[2], words.Length > 3 ? words[3] : null); break;
       case "screen": foreach (GUI.Control c in GUI.drawn) Console.WriteLine (c); break;
       case "objects": Objects (words.Length > 1 ? rest : ""); break;
       case "prefs": foreach (var p in PlayerPrefs.All) Console.WriteLine (p.Key + " = " + Convert.ToString (p.Value, CultureInfo.InvariantCulture)); break;
@@ -66,10 +66,18 @@ public static class Program {
     Engine.Frame ();
   }
 
+  /// <summary>A component's name, with a GUIText's text and the clip an Animation plays.</summary>
+  static string Part (Component c) {
+    if (c is GUIText t) return "GUIText \"" + t.text + "\"";
+    if (c is Animation a && a.isPlaying) return "Animation (" + a.playing + ")";
+    return c.GetType ().Name;
+  }
+
   static void Objects (string text) {
     foreach (GameObject go in Engine.Live ().Where (g => g.name.Contains (text))) {
-      string parts = string.Join (", ", go.GetComponentsInChildren (typeof (Component)).Where (c => c.gameObject == go && !(c is Transform)).Select (c => c.GetType ().Name));
-      Console.WriteLine (go.name + " [" + go.tag + "] " + go.transform.position + (go.activeInHierarchy ? "" : " inactive") + " : " + parts);
+      string parts = string.Join (", ", go.GetComponentsInChildren (typeof (Component)).Where (c => c.gameObject == go && !(c is Transform)).Select (Part));
+      string turned = go.transform.rotation == Quaternion.identity ? "" : " turned " + go.transform.eulerAngles;
+      Console.WriteLine (go.name + " [" + go.tag + "] " + go.transform.position + turned + (go.activeInHierarchy ? "" : " inactive") + " : " + parts);
     }
   }
 }

@@ -81,14 +81,22 @@ public static partial class Scenes {
     target.SendMessage (message, arg, SendMessageOptions.DontRequireReceiver);
   }
 
-  /// <summary>The editor's Add Component: fields are filled before the script wakes.</summary>
-  public static Component Add (string name, string component) {
+  /// <summary>The editor's Add Component (and its tag, if given): fields are wired to the live
+  /// objects named after them, or filled, before the script wakes.</summary>
+  public static Component Add (string name, string component, string tag = null) {
     GameObject go = Engine.Live ().Find (g => g.name == name) ?? new GameObject (name);
     Type type = Type.GetType (component + ", Game") ?? Type.GetType ("UnityEngine." + component + ", UnityEngine");
     if (type == null) throw new ArgumentException ("No component " + component);
+    if (tag != null) go.tag = tag;
     bool active = go.activeSelf;
     go.SetActive (false);
     Component c = go.AddComponent (type);
+    foreach (FieldInfo f in type.GetFields (BindingFlags.Instance | BindingFlags.Public)) {
+      GameObject named = Engine.Live ().Find (g => g.name == f.Name);
+      if (named == null || f.GetValue (c) != null) continue;
+      if (f.FieldType == typeof (GameObject)) f.SetValue (c, named);
+      else if (typeof (Component).IsAssignableFrom (f.FieldType)) f.SetValue (c, named.GetComponent (f.FieldType));
+    }
     Fill (go, new HashSet<object> ());
     go.SetActive (active);
     return c;

@@ -46,7 +46,7 @@ public partial class bo : UnityEngine.MonoBehaviour
         }
         if ((moveName == "ConnectThinToWide600")) 
         {
-            // This connector is the only 600-size connector and moves half the usual 360.
+            // The 600-size connectors move half the usual 360.
             this.nextPoint.transform.Translate(0f, 0f, -180f);
         }
         if ((moveName == "ConnectThinToWide1200")) 
@@ -56,6 +56,10 @@ public partial class bo : UnityEngine.MonoBehaviour
         if ((moveName == "ConnectWideToThin1200")) 
         {
             this.nextPoint.transform.Translate(0f, 0f, -360f);
+        }
+        if ((moveName == "ConnectWideToThin600")) 
+        {
+            this.nextPoint.transform.Translate(0f, 0f, -180f);
         }
         if ((moveName == "outerFlat2Pipe")) 
         {

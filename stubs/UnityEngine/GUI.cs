@@ -104,7 +104,15 @@ namespace UnityEngine {
 
     public static string TextArea (Rect position, string text) { Record ("TextArea", position, text); return text; }
     public static string TextArea (Rect position, string text, GUIStyle style) { Record ("TextArea", position, text); return text; }
-    public static string TextArea (Rect position, string text, int maxLength, GUIStyle style) { Record ("TextArea", position, text); return text; }
+    /// <summary>The keys the host pressed this frame are typed into the area (backspace deletes).</summary>
+    public static string TextArea (Rect position, string text, int maxLength, GUIStyle style) {
+      foreach (string key in Input.Pressed) {
+        if (key == "backspace" && text.Length > 0) text = text.Substring (0, text.Length - 1);
+        else if (key.Length == 1 && text.Length < maxLength) text += key;
+      }
+      Record ("TextArea", position, text);
+      return text;
+    }
 
     public static void BeginGroup (Rect position) { BeginGroup (position, ""); }
     public static void BeginGroup (Rect position, string text) {

@@ -28,6 +28,9 @@ namespace UnityEngine {
     /// <summary>The host lets a held key go.</summary>
     public static void Release (string key) { key = key.ToLowerInvariant (); if (held.Remove (key)) up.Add (key); }
 
+    /// <summary>The keys that went down this frame, as a text field receives them.</summary>
+    internal static IEnumerable<string> Pressed { get { return down; } }
+
     internal static void EndFrame () { down.Clear (); up.Clear (); }
 
     internal static void Clear () { held.Clear (); down.Clear (); up.Clear (); }

@@ -96,10 +96,14 @@ namespace UnityEngine {
 
   public class CharacterController : Collider {
     public bool isGrounded;
+    /// <summary>Moves by motion. There is no level geometry: the ground is the plane y = 0, and a
+    /// move down through it stops on it and reports CollidedBelow.</summary>
     public CollisionFlags Move (Vector3 motion) {
-      transform.position += motion;
-      isGrounded = false;
-      return CollisionFlags.None;
+      Vector3 p = transform.position + motion;
+      isGrounded = motion.y < 0 && p.y <= 0 && transform.position.y >= 0;
+      if (isGrounded) p.y = 0;
+      transform.position = p;
+      return isGrounded ? CollisionFlags.Below : CollisionFlags.None;
     }
   }
 

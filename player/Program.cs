@@ -44,11 +44,20 @@ public static class Program {
       case "send": Scenes.Find (words[1]).SendMessage (words[2], words.Length > 3 ? string.Join (" ", words.Skip (3)) : null); break;
       case "load": Engine.Load (int.TryParse (rest, out int index) ? (object) index : rest); break;
       case "add": Scenes.Add (words[1], words[2]); break;
+      case "set": Set (words[1], rest.Substring (words[1].Length).Trim ()); break;
       case "screen": foreach (GUI.Control c in GUI.drawn) Console.WriteLine (c); break;
       case "objects": Objects (words.Length > 1 ? rest : ""); break;
       case "prefs": foreach (var p in PlayerPrefs.All) Console.WriteLine (p.Key + " = " + Convert.ToString (p.Value, CultureInfo.InvariantCulture)); break;
       default: Console.WriteLine ("Unknown command: " + words[0]); break;
     }
+  }
+
+  /// <summary>Sets a static field of a game class (Class.field), as the menus set the run's values.</summary>
+  static void Set (string member, string value) {
+    int dot = member.LastIndexOf ('.');
+    var field = Type.GetType (member.Substring (0, dot) + ", Game")?.GetField (member.Substring (dot + 1));
+    if (field == null || !field.IsStatic) throw new ArgumentException ("No static field " + member);
+    field.SetValue (null, Engine.Convert (value, field.FieldType));
   }
 
   static void Seconds (float seconds) {

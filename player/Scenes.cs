@@ -13,6 +13,9 @@ public static partial class Scenes {
     Scene ("Logo", BuildLogo);
     Scene ("MainScreen", BuildMainScreen);
     Scene ("Instructions", BuildInstructions);
+    Scene ("TrackSelect", BuildTrackSelect);
+    Scene ("Tracks", BuildTracks);
+    Scene ("Results", BuildResults);
   }
 
   static void Scene (string name, Action build) {

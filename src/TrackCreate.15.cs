@@ -551,9 +551,9 @@ public partial class TrackCreate : MonoBehaviour
         // Stardust Speedway
         if (trackNumber == 36)
         {
-            // This total is set independently of the pickups created below, which number five:
-            // four worth 25 and one worth 50.
-            LapInfo.pointNumTotal = 30;
+            // The total matches the pickups created below, which number five: four worth 25 and
+            // one worth 50.
+            LapInfo.pointNumTotal = 5;
 
             // Coordinates here use fractional X values, such as 28.7 and -1.3. They need the f
             // suffix because a double literal does not convert implicitly to float.

@@ -1,6 +1,7 @@
 // The tests' host: each test starts from a fresh engine, fresh game statics and empty PlayerPrefs,
 // and drives the real scripts through the player's scene builders.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -10,15 +11,17 @@ using Xunit;
 
 public abstract class GameTest {
 
+  static readonly Dictionary<FieldInfo, object> initial = typeof (AssetHolder).Assembly.GetTypes ()
+    .SelectMany (t => t.GetFields (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+    .Where (f => !f.IsLiteral && !f.IsInitOnly && !f.DeclaringType.ContainsGenericParameters)
+    .ToDictionary (f => f, f => f.GetValue (null));
+
   protected GameTest () {
     Engine.Reset ();
     PlayerPrefs.path = null;
-    foreach (Type t in typeof (AssetHolder).Assembly.GetTypes ()) {
-      foreach (FieldInfo f in t.GetFields (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)) {
-        if (!f.IsLiteral && !f.IsInitOnly) f.SetValue (null, f.FieldType.IsValueType ? Activator.CreateInstance (f.FieldType) : null);
-      }
-      t.TypeInitializer?.Invoke (null, null);
-    }
+    // A type initializer runs only once per process, so the statics' first values are kept and
+    // put back before each test.
+    foreach (var pair in initial) pair.Key.SetValue (null, pair.Value);
     Scenes.Register ();
   }
 

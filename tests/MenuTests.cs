@@ -19,7 +19,7 @@ public class MenuTests : GameTest {
     RunUntil ("MainScreen", 100);
     Assert.True (GameObject.FindWithTag ("AssetHolder").audio.isPlaying);
     Engine.Frame ();
-    Assert.True (Shows ("New Game") && Shows ("Start Game") && !Shows ("Continue"));
+    Assert.True (Shows ("New Game") && !Shows ("Start Game") && !Shows ("Continue"));
   }
 
   [Fact]
@@ -55,6 +55,7 @@ public class MenuTests : GameTest {
     PlayerPrefs.SetString ("LiveGame", "LG");
     PlayerPrefs.SetString ("Level", "LL");
     ToTitle ();
+    Click ("Continue");
     Click ("Practice");
     Assert.True (AssetHolder.practiceTogg);
     Assert.False (AssetHolder.pointsTogg);

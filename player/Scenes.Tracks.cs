@@ -95,8 +95,8 @@ public static partial class Scenes {
     return pickup;
   }
 
-  /// <summary>The Bike prefab: Car, SlowDownScript and the camera mode on the root, a GunLA
-  /// collider, the models, flames, wheels, cameras and sounds that the bike's scripts use.</summary>
+  /// <summary>The Bike prefab: Car, SlowDownScript and the camera mode on the root, the GunLA
+  /// and BikeCollider colliders, the models, flames, wheels, cameras and sounds its scripts use.</summary>
   static GameObject BikePrefab () {
     GameObject bike = Prefab ("Bike", "Bike", typeof (Car), typeof (SlowDownScript), typeof (CameraMoveUp600),
       typeof (Rigidbody), typeof (ConstantForce), typeof (AudioSource), typeof (BoxCollider));
@@ -105,6 +105,7 @@ public static partial class Scenes {
     bike.rigidbody.useGravity = false;
     Transform b = bike.transform;
     Obj ("GunLA", "GunLA", b, typeof (BoxCollider)).collider.isTrigger = true;
+    Obj ("BikeCollider", "BikeCollider", b, typeof (BoxCollider));
 
     GameObject lean = Obj ("BikeLean", null, b, typeof (BikeLean));
     GameObject bikeRot = Obj ("BikeRot", null, lean.transform, typeof (BikeRot), typeof (Animation), typeof (AudioSource));

@@ -21,8 +21,7 @@ public class RaceTests : GameTest {
 
   static Car Race (int track, bool practice = false) {
     Load (track, practice);
-    for (int i = 0; i < 500 && !Car.goRace; i++) Engine.Frame ();
-    Assert.True (Car.goRace);
+    FramesUntil (() => Car.goRace, 500);
     return Script<Car> ();
   }
 

@@ -14,6 +14,7 @@ public static partial class Scenes {
     Scene ("MainScreen", BuildMainScreen);
     Scene ("Instructions", BuildInstructions);
     Scene ("TrackSelect", BuildTrackSelect);
+    Scene ("Tracks", BuildTracks);
     Scene ("Results", BuildResults);
   }
 

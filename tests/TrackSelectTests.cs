@@ -132,7 +132,6 @@ public class TrackSelectTests : GameTest {
     Assert.True (AssetHolder.trackLoad == 1 && Kongregate.trackID == 1 && AssetHolder.topSpeed == 16);
     Assert.True (AssetHolder.trackName == "New York" && !AssetHolder.practiceTogg && AssetHolder.upgPoints == 400);
     Assert.False (GameObject.FindWithTag ("AssetHolder").audio.isPlaying);
-    // The Tracks scene comes with the race issue; until then the load is refused and this one stays.
-    Assert.Equal ("TrackSelect", Application.loadedLevelName);
+    RunUntil ("Tracks", 1);
   }
 }

@@ -37,7 +37,7 @@ public static partial class Scenes {
     track.enabled = false;
     track.self = helper;
     track.nextPoint = Obj ("nextPoint", null, null);
-    track.tutObject = Obj ("Tutorial", null, null);
+    track.tutObject = Tutorial ();
     TrackPieces (track);
     ObstaclePrefabs (track);
     PickupPrefabs (track);

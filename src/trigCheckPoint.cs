@@ -11,7 +11,7 @@ public class trigCheckPoint : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Only the craft's "GunLA" collider advances the lesson; tutHold must carry a TutGUI.
-            tutHold.GetComponent<TutGUI>().StartCP();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartCP());
             transform.Translate(0, -2000, 0);
         }
     }

@@ -18,7 +18,7 @@ public class trigEnd : MonoBehaviour
     {
         if (other.tag == "GunLA")
         {
-            tutHold.GetComponent<TutGUI>().TheEnd();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().TheEnd());
             transform.Translate(0, -2000, 0);
             // Frees the mouse cursor once the tutorial ends.
             Screen.lockCursor = false;

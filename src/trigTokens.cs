@@ -11,7 +11,7 @@ public class trigTokens : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Moves the screen to the tokens lesson, then drops the zone so it cannot refire.
-            tutHold.GetComponent<TutGUI>().StartTokens();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartTokens());
             transform.Translate(0, -2000, 0);
         }
     }

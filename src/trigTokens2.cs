@@ -11,7 +11,7 @@ public class trigTokens2 : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Moves the screen to the red tokens lesson; the zone then drops out of the way.
-            tutHold.GetComponent<TutGUI>().StartTokensRed();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartTokensRed());
             transform.Translate(0, -2000, 0);
         }
     }

@@ -11,7 +11,7 @@ public class trigWeapons : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Moves the screen to the weapons lesson, then drops the zone 2000 units down.
-            tutHold.GetComponent<TutGUI>().StartWeapons();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartWeapons());
             transform.Translate(0, -2000, 0);
         }
     }

@@ -11,7 +11,7 @@ public class trigWeaponsBoth : MonoBehaviour
     {
         if (other.tag == "GunLA")
         {
-            tutHold.GetComponent<TutGUI>().StartWeaponsBoth();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartWeaponsBoth());
             transform.Translate(0, -2000, 0);
             // Raises the end zone by the 2000 units it presumably sits below, so the final trigger
             // becomes reachable.

@@ -11,7 +11,7 @@ public class trigWeaponsCannon : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Moves the screen to the cannon lesson; the zone then drops 2000 units out of reach.
-            tutHold.GetComponent<TutGUI>().StartCannon();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartCannon());
             transform.Translate(0, -2000, 0);
         }
     }

@@ -11,7 +11,7 @@ public class trigWeaponsMines : MonoBehaviour
         if (other.tag == "GunLA")
         {
             // Moves the screen to the mines lesson, then drops the zone so it fires once.
-            tutHold.GetComponent<TutGUI>().StartMines();
+            StartCoroutine(tutHold.GetComponent<TutGUI>().StartMines());
             transform.Translate(0, -2000, 0);
         }
     }

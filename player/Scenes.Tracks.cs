@@ -153,6 +153,7 @@ public static partial class Scenes {
     foreach (string sound in new[] { "mineShot", "slowBump", "laser", "shot" }) {
       typeof (SlowDownScript).GetField (sound).SetValue (slow, Obj (sound, null, b, typeof (AudioSource)));
     }
+    WeaponParts (bike);
     return bike;
   }
 

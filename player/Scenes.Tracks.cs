@@ -71,7 +71,7 @@ public static partial class Scenes {
   /// <summary>The obstacle prefabs, named as TrackCreate's fields; TrackCreate only places, turns,
   /// shifts and renames them.</summary>
   static void ObstaclePrefabs (TrackCreate track) {
-    foreach (string name in obstacles) typeof (TrackCreate).GetField (name).SetValue (track, Prefab (name, null));
+    foreach (string name in obstacles) typeof (TrackCreate).GetField (name).SetValue (track, Obstacle (name));
   }
 
   /// <summary>The 25, 50 and 100 point pickups: the script on the root (its self), the icon and

@@ -39,9 +39,12 @@ public static partial class Scenes {
     return go;
   }
 
-  /// <summary>The first live object with that name, active or not.</summary>
+  /// <summary>The first live object with that name, active or not; "Parent/Child" names a child
+  /// of the first object named Parent (obstacle clones hold children of the same names).</summary>
   public static GameObject Find (string name) {
-    GameObject found = Engine.Live ().Find (g => g.name == name);
+    int slash = name.IndexOf ('/');
+    GameObject found = slash > 0 ? Find (name.Substring (0, slash)).transform.Find (name.Substring (slash + 1))?.gameObject
+      : Engine.Live ().Find (g => g.name == name);
     if (found == null) throw new ArgumentException ("No object named " + name);
     return found;
   }

@@ -15,7 +15,7 @@ public class TriggerHoleHit: MonoBehaviour {//when the bike hits this then subtr
 			// The cast truncates, so an impact speed of 7.9 takes 7 shield; checked throws
 			// OverflowException if the magnitude exceeds the int range.
 			int num = checked((int) collision.relativeVelocity.magnitude);// scale pain from movement
-			Bike.GetComponent<Car>().ShieldSubtract(num);
+			StartCoroutine(Bike.GetComponent<Car>().ShieldSubtract(num));
 		}
 	}
 	

@@ -45,7 +45,8 @@ public void OnTriggerExit(Collider other)
 			// The paired trigger is set to the same state so that passing through either gate next
 			// time flips the slammer back.
 			otherTrigger.GetComponent<TriggerSlammers>().on = true;
-			slammerMain.GetComponent<SlammerMain>().Activate();
+			SlammerMain slammer = slammerMain.GetComponent<SlammerMain>();
+			slammer.StartCoroutine(slammer.Activate());
 
 			}
 		else

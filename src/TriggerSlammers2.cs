@@ -45,7 +45,8 @@ public void OnTriggerExit(Collider other)
 			// The paired trigger must be a TriggerSlammers2 and is kept in the same state, so
 			// either gate can flip the slammer back.
 			otherTrigger.GetComponent<TriggerSlammers2>().on = true;
-			slammerMain.GetComponent<SlammerMain2>().Activate();
+			SlammerMain2 slammer = slammerMain.GetComponent<SlammerMain2>();
+			slammer.StartCoroutine(slammer.Activate());
 
 			}
 		else

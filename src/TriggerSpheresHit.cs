@@ -17,7 +17,7 @@ public class TriggerSpheresHit : MonoBehaviour
 			// Damage equals impact speed rounded toward zero, e.g. 12.7 becomes 12; checked throws
 			// if the speed exceeds int range.
 			int force = checked((int)collision.relativeVelocity.magnitude);
-			Bike.GetComponent<Car>().ShieldSubtract(force);
+			StartCoroutine(Bike.GetComponent<Car>().ShieldSubtract(force));
 		}
 	}
 

@@ -52,7 +52,8 @@ public class TriggerSpheresPipe : MonoBehaviour
 					// Both gates of a pair keep the same state so the next crossing of either one
 					// flips the balls back.
 					otherTrigger.GetComponent<TriggerSpheresPipe>().on = true;
-					ballMain.GetComponent<RollingSphereMainPipe>().Activate();
+					RollingSphereMainPipe balls = ballMain.GetComponent<RollingSphereMainPipe>();
+					balls.StartCoroutine(balls.Activate());
 				}
 				else
 				{

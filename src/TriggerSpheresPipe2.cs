@@ -52,7 +52,8 @@ public class TriggerSpheresPipe2 : MonoBehaviour
 					// Both gates of a pair keep the same state so the next crossing of either one
 					// flips the balls back.
 					otherTrigger.GetComponent<TriggerSpheresPipe2>().on = true;
-					ballMain.GetComponent<RollingSphereMainPipe2>().Activate();
+					RollingSphereMainPipe2 balls = ballMain.GetComponent<RollingSphereMainPipe2>();
+					balls.StartCoroutine(balls.Activate());
 				}
 				else
 				{

@@ -58,7 +58,7 @@ public void OnCollisionEnter(Collision collision) {
 			int hitValue = checked((int)collision.relativeVelocity.magnitude);
 			float punishAmt = hitValue * hitMulti;
 			Bike.GetComponent<SlowDownScript>().WallCollided();
-			Bike.GetComponent<Car>().ShieldSubtract(punishAmt);
+			StartCoroutine(Bike.GetComponent<Car>().ShieldSubtract(punishAmt));
 
 	}
 }

@@ -66,7 +66,8 @@ public class TriggerWalls : MonoBehaviour
 						otherTrigger.GetComponent(
 								typeof(TriggerWalls)
 							), "on", true);
-					((WallsMain) wallMain.GetComponent(typeof(WallsMain))).Activate();
+					WallsMain walls = (WallsMain) wallMain.GetComponent(typeof(WallsMain));
+					walls.StartCoroutine(walls.Activate());
 				}
 				else
 				{

@@ -66,7 +66,8 @@ public class TriggerWallsThin : MonoBehaviour
 						otherTrigger.GetComponent(
 								typeof(TriggerWallsThin)
 							), "on", true);
-					((WallsMainThin) wallMain.GetComponent(typeof(WallsMainThin))).Activate();
+					WallsMainThin walls = (WallsMainThin) wallMain.GetComponent(typeof(WallsMainThin));
+					walls.StartCoroutine(walls.Activate());
 				}
 				else
 				{

@@ -88,7 +88,10 @@ public class PauseTutorialTests : GameTest {
       ("trigWeapons", "Weapons", "Running into or being hit by any obstacle takes away shield points."),
       ("trigTokens", "Tokens", "Tokens will replenish your Shield Points and..."),
       ("trigTokens2", "Red Tokens", "If a token is red, then it has already been collected."),
-      ("trigCheckPoint", "Checkpoint", "-Passing the checkpoint will give you...") }) {
+      ("trigCheckPoint", "Checkpoint", "-Passing the checkpoint will give you..."),
+      ("trigWeaponsMines", "Weapons", "Press (A), (S), or (D) to turn off the mines."),
+      ("trigWeaponsCannon", "Weapons", "Cannons will destroy any non-energy obstacle."),
+      ("trigWeaponsBoth", "Finish", "(A) or (S) for cannons / (D) for Energy Lock.") }) {
       Lesson (zone);
       Assert.True (Shows (title) && Shows (text));
       Assert.Equal (-2000, Scenes.Find (zone).transform.position.y);

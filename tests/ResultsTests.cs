@@ -81,7 +81,7 @@ public class ResultsTests : GameTest {
 
   [Fact]
   public void UserStringWithFewerThanThreeFieldsKeepsTheFieldsItCouldNotRead () {
-    Assert.Throws<IndexOutOfRangeException> (() => Program.Run ("send Kongregate OnKongregateAPILoaded 9"));
+    Assert.Contains ("IndexOutOfRangeException", Printed (() => Program.Run ("send Kongregate OnKongregateAPILoaded 9")));
     Kongregate portal = Script<Kongregate> ();
     Assert.True (portal.isKongregate);
     Assert.Equal (9, portal.userId);

@@ -51,7 +51,6 @@ namespace UnityEngine {
     internal bool started;
     internal int order = Engine.NextOrder ();
 
-    public bool useGUILayout = true;
 
     public static void print (object message) { Debug.Log (message); }
 
@@ -59,28 +58,16 @@ namespace UnityEngine {
 
     public Coroutine StartCoroutine_Auto (IEnumerator routine) { return StartCoroutine (routine); }
 
-    public Coroutine StartCoroutine (string methodName) { return StartCoroutine (methodName, null); }
 
-    public Coroutine StartCoroutine (string methodName, object value) {
-      object result = value == null ? Call (methodName) : Call (methodName, value);
-      return result is IEnumerator e ? StartCoroutine (e) : null;
+
+
+
+    public void Invoke (string methodName, float time) {
+      Engine.invokes.Add (new Engine.PendingInvoke { owner = this, method = methodName, at = Time.time + time });
     }
 
-    public void StopCoroutine (string methodName) { Engine.coroutines.RemoveAll (c => c.owner == this && c.method == methodName); }
 
-    public void StopAllCoroutines () { Engine.coroutines.RemoveAll (c => c.owner == this); }
 
-    public void Invoke (string methodName, float time) { InvokeRepeating (methodName, time, -1); }
-
-    public void InvokeRepeating (string methodName, float time, float repeatRate) {
-      Engine.invokes.Add (new Engine.PendingInvoke { owner = this, method = methodName, at = Time.time + time, repeat = repeatRate });
-    }
-
-    public void CancelInvoke () { Engine.invokes.RemoveAll (i => i.owner == this); }
-
-    public void CancelInvoke (string methodName) { Engine.invokes.RemoveAll (i => i.owner == this && i.method == methodName); }
-
-    public bool IsInvoking (string methodName) { return Engine.invokes.Exists (i => i.owner == this && i.method == methodName); }
 
     static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo> ();
 
@@ -109,11 +96,16 @@ namespace UnityEngine {
       }
     }
 
-    /// <summary>Delivers a message; a method that returns IEnumerator runs as a coroutine.</summary>
+    /// <summary>Delivers a message; a method that returns IEnumerator runs as a coroutine. What the
+    /// script throws is logged, as the engine's console does, and the frame goes on.</summary>
     internal bool Message (string name, params object[] args) {
       if (Find (GetType (), name, args.Length) == null && (args.Length != 1 || Find (GetType (), name, 0) == null)) return false;
-      object result = Call (name, args);
-      if (result is IEnumerator e) StartCoroutine (e);
+      try {
+        object result = Call (name, args);
+        if (result is IEnumerator e) StartCoroutine (e);
+      } catch (Exception e) {
+        Engine.LogException (e);
+      }
       return true;
     }
   }
@@ -132,7 +124,6 @@ namespace UnityEngine {
   public sealed class Coroutine : YieldInstruction {
 
     internal MonoBehaviour owner;
-    internal string method;
     internal IEnumerator routine;
     internal object waiting;
     internal float resumeAt;

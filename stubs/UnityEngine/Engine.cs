@@ -12,7 +12,7 @@ namespace UnityEngine {
   public static class Engine {
 
     internal class PendingDestroy { internal Object obj; internal float at; }
-    internal class PendingInvoke { internal MonoBehaviour owner; internal string method; internal float at; internal float repeat; }
+    internal class PendingInvoke { internal MonoBehaviour owner; internal string method; internal float at; }
 
     static readonly List<(string name, Action build)> scenes = new List<(string, Action)> ();
     static readonly List<GameObject> registry = new List<GameObject> ();
@@ -40,7 +40,7 @@ namespace UnityEngine {
       pendingLoad = null; loading = false; frameCount = 0; fixedTime = 0;
       loadedLevel = -1; loadedLevelName = "";
       Time.time = 0; Time.deltaTime = Step; Time.timeScale = 1;
-      Input.Clear (); GUI.Reset (); PlayerPrefs.Clear ();
+      Input.Clear (); GUI.Reset (); PlayerPrefs.Clear (); Random.InitState (1);
     }
 
     /// <summary>An object that the scene holds but does not run, for Instantiate to clone.</summary>
@@ -143,7 +143,7 @@ namespace UnityEngine {
     static void RunTimers () {
       foreach (PendingInvoke inv in invokes.ToArray ()) {
         if (inv.at > Time.time || !invokes.Contains (inv)) continue;
-        if (inv.repeat >= 0) inv.at += inv.repeat; else invokes.Remove (inv);
+        invokes.Remove (inv);
         if (inv.owner && inv.owner.gameObject.activeInHierarchy) inv.owner.Message (inv.method);
       }
       foreach (Coroutine co in coroutines.ToArray ()) {
@@ -166,7 +166,13 @@ namespace UnityEngine {
       if (co.waiting is Coroutine inner && !inner.done) return;
       if (co.waiting is WaitForFixedUpdate && co.stepped == frameCount) return;
       co.stepped = frameCount;
-      if (!co.routine.MoveNext ()) { co.done = true; return; }
+      try {
+        if (!co.routine.MoveNext ()) { co.done = true; return; }
+      } catch (Exception e) {
+        co.done = true;
+        LogException (e);
+        return;
+      }
       co.waiting = co.routine.Current;
       if (co.waiting is WaitForSeconds w) co.resumeAt = Time.time + w.seconds;
       if (co.waiting is IEnumerator nested) co.waiting = StartCoroutine (co.owner, nested);
@@ -200,6 +206,11 @@ namespace UnityEngine {
       }
       coroutines.RemoveAll (co => co.owner.destroyed);
       invokes.RemoveAll (i => i.owner.destroyed);
+    }
+
+    internal static void LogException (Exception e) {
+      string at = e.StackTrace?.Split ('\n').FirstOrDefault (l => !l.Contains (" UnityEngine.") && !l.Contains (" System."))?.Trim ();
+      Debug.LogError (e.GetType ().Name + ": " + e.Message + (at != null ? " (" + at + ")" : ""));
     }
 
     internal static void RequestLoad (object level) { pendingLoad = level; }
@@ -255,15 +266,12 @@ namespace UnityEngine {
     public static float time;
     public static float deltaTime = Engine.Step;
     public static float timeScale = 1;
-    public static float fixedDeltaTime = Engine.Step;
     public static int frameCount { get { return Engine.frameCount; } }
-    public static float realtimeSinceStartup { get { return Engine.frameCount * Engine.Step; } }
   }
 
   public static class Application {
     public static int loadedLevel { get { return Engine.loadedLevel; } }
     public static string loadedLevelName { get { return Engine.loadedLevelName; } }
-    public static bool isEditor { get { return false; } }
     public static void LoadLevel (int index) { Engine.RequestLoad (index); }
     public static void LoadLevel (string name) { Engine.RequestLoad (name); }
 
@@ -282,7 +290,6 @@ namespace UnityEngine {
   public static class Debug {
     public static void Log (object message) { Console.WriteLine (message); }
     public static void LogError (object message) { Console.WriteLine ("Error: " + message); }
-    public static void LogWarning (object message) { Console.WriteLine ("Warning: " + message); }
     public static void DrawLine (Vector3 start, Vector3 end) {}
     public static void DrawLine (Vector3 start, Vector3 end, Color color) {}
   }

@@ -5,14 +5,6 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 
-  public class GUIContent {
-    public string text = "";
-    public Texture image;
-    public GUIContent () {}
-    public GUIContent (string text) { this.text = text; }
-    public GUIContent (Texture image) { this.image = image; }
-  }
-
   [System.Serializable]
   public class GUIStyle {
     public string name = "";
@@ -45,9 +37,6 @@ namespace UnityEngine {
 
     public static GUISkin skin;
     public static Color color = Color.white;
-    public static Color backgroundColor = Color.white;
-    public static Color contentColor = Color.white;
-    public static int depth;
     public static bool enabled = true;
 
     /// <summary>Arms a click on the number-th on-screen button with that label, for the next frame.</summary>
@@ -62,7 +51,6 @@ namespace UnityEngine {
     internal static void EndFrame () { drawn = drawing; clickLabel = null; }
 
     static string Text (object content) {
-      if (content is GUIContent g) return g.image != null && g.text == "" ? "[" + g.image.name + "]" : g.text;
       if (content is Texture t) return "[" + t.name + "]";
       return content == null ? "" : content.ToString ();
     }
@@ -81,22 +69,16 @@ namespace UnityEngine {
     public static void Label (Rect position, string text, GUIStyle style) { Record ("Label", position, text); }
     public static void Label (Rect position, Texture image) { Record ("Label", position, image); }
     public static void Label (Rect position, Texture image, GUIStyle style) { Record ("Label", position, image); }
-    public static void Label (Rect position, GUIContent content) { Record ("Label", position, content); }
-    public static void Label (Rect position, GUIContent content, GUIStyle style) { Record ("Label", position, content); }
 
     public static void Box (Rect position, string text) { Record ("Box", position, text); }
     public static void Box (Rect position, string text, GUIStyle style) { Record ("Box", position, text); }
     public static void Box (Rect position, Texture image) { Record ("Box", position, image); }
     public static void Box (Rect position, Texture image, GUIStyle style) { Record ("Box", position, image); }
-    public static void Box (Rect position, GUIContent content) { Record ("Box", position, content); }
-    public static void Box (Rect position, GUIContent content, GUIStyle style) { Record ("Box", position, content); }
 
     public static bool Button (Rect position, string text) { return Record ("Button", position, text); }
     public static bool Button (Rect position, string text, GUIStyle style) { return Record ("Button", position, text); }
     public static bool Button (Rect position, Texture image) { return Record ("Button", position, image); }
     public static bool Button (Rect position, Texture image, GUIStyle style) { return Record ("Button", position, image); }
-    public static bool Button (Rect position, GUIContent content) { return Record ("Button", position, content); }
-    public static bool Button (Rect position, GUIContent content, GUIStyle style) { return Record ("Button", position, content); }
 
     public static void DrawTexture (Rect position, Texture image) { Record ("DrawTexture", position, image); }
     public static void DrawTexture (Rect position, Texture image, ScaleMode scaleMode) { Record ("DrawTexture", position, image); }

@@ -137,11 +137,7 @@ namespace UnityEngine {
       return null;
     }
 
-    public static GameObject FindGameObjectWithTag (string tag) { return FindWithTag (tag); }
 
-    public static GameObject[] FindGameObjectsWithTag (string tag) {
-      return Engine.Live ().FindAll (go => go.tag == tag && go.activeInHierarchy).ToArray ();
-    }
 
     public static GameObject Find (string name) {
       foreach (GameObject go in Engine.Live ()) {

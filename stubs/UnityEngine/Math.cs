@@ -63,11 +63,6 @@ namespace UnityEngine {
       float d = Mathf.Sqrt (a.sqrMagnitude * b.sqrMagnitude);
       return d < 1e-15f ? 0 : Mathf.Acos (Mathf.Clamp (Dot (a, b) / d, -1, 1)) * Mathf.Rad2Deg;
     }
-    public static Vector3 MoveTowards (Vector3 current, Vector3 target, float maxDelta) {
-      Vector3 d = target - current;
-      float m = d.magnitude;
-      return m <= maxDelta || m == 0 ? target : current + d / m * maxDelta;
-    }
 
     public override string ToString () { return string.Format (System.Globalization.CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1})", x, y, z); }
   }
@@ -249,7 +244,6 @@ namespace UnityEngine {
     public const float PI = (float) Math.PI;
     public const float Deg2Rad = PI / 180f;
     public const float Rad2Deg = 180f / PI;
-    public const float Infinity = float.PositiveInfinity;
     public static float Sin (float f) { return (float) Math.Sin (f); }
     public static float Cos (float f) { return (float) Math.Cos (f); }
     public static float Asin (float f) { return (float) Math.Asin (f); }
@@ -260,15 +254,10 @@ namespace UnityEngine {
     public static int Abs (int i) { return Math.Abs (i); }
     public static float Min (float a, float b) { return a < b ? a : b; }
     public static int Min (int a, int b) { return a < b ? a : b; }
-    public static float Max (float a, float b) { return a > b ? a : b; }
-    public static int Max (int a, int b) { return a > b ? a : b; }
-    public static float Pow (float f, float p) { return (float) Math.Pow (f, p); }
     public static float Sign (float f) { return f >= 0 ? 1 : -1; }
     public static float Round (float f) { return (float) Math.Round (f, MidpointRounding.ToEven); }
     public static int RoundToInt (float f) { return (int) Math.Round (f, MidpointRounding.ToEven); }
     public static int CeilToInt (float f) { return (int) Math.Ceiling (f); }
-    public static int FloorToInt (float f) { return (int) Math.Floor (f); }
-    public static float Ceil (float f) { return (float) Math.Ceiling (f); }
     public static float Floor (float f) { return (float) Math.Floor (f); }
     public static float Clamp (float v, float min, float max) { return v < min ? min : v > max ? max : v; }
     public static int Clamp (int v, int min, int max) { return v < min ? min : v > max ? max : v; }
@@ -280,16 +269,11 @@ namespace UnityEngine {
       if (d > 180) d -= 360;
       return a + d * Clamp01 (t);
     }
-    public static float MoveTowards (float current, float target, float maxDelta) {
-      return Abs (target - current) <= maxDelta ? target : current + Sign (target - current) * maxDelta;
-    }
   }
 
   public struct Rect {
     public float x, y, width, height;
     public Rect (float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
-    public float xMin { get { return x; } }
-    public float yMin { get { return y; } }
     public float xMax { get { return x + width; } }
     public float yMax { get { return y + height; } }
     public bool Contains (Vector2 p) { return p.x >= x && p.x < xMax && p.y >= y && p.y < yMax; }
@@ -316,7 +300,6 @@ namespace UnityEngine {
   public static class Random {
     static System.Random random = new System.Random (1);
     public static void InitState (int seed) { random = new System.Random (seed); }
-    public static int seed { set { InitState (value); } }
     public static float value { get { return (float) random.NextDouble (); } }
     public static float Range (float min, float max) { return min + (float) random.NextDouble () * (max - min); }
     public static int Range (int min, int max) { return max <= min ? min : random.Next (min, max); }

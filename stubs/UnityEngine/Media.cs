@@ -23,12 +23,8 @@ namespace UnityEngine {
   public class Material : Object {
     public Color color = Color.white;
     public Texture mainTexture;
-    public Vector2 mainTextureOffset;
-    public Vector2 mainTextureScale = Vector2.one;
     public Material () {}
     public Material (Material source) { name = source.name; color = source.color; mainTexture = source.mainTexture; }
-    public void SetTextureOffset (string propertyName, Vector2 offset) { mainTextureOffset = offset; }
-    public void SetTextureScale (string propertyName, Vector2 scale) { mainTextureScale = scale; }
   }
 
   public class AudioSource : Behaviour {
@@ -36,8 +32,6 @@ namespace UnityEngine {
     public float volume = 1;
     public float pitch = 1;
     public bool loop;
-    public bool playOnAwake = true;
-    public bool mute;
     public bool isPlaying;
     public AudioClip lastOneShot;
     public void Play () { isPlaying = true; }
@@ -58,7 +52,6 @@ namespace UnityEngine {
 
   public class Animation : Behaviour {
     public string playing;
-    public bool playAutomatically = true;
     readonly Dictionary<string, AnimationState> states = new Dictionary<string, AnimationState> ();
     public bool isPlaying { get { return playing != null; } }
     public AnimationState this[string name] {
@@ -73,27 +66,22 @@ namespace UnityEngine {
     public void CrossFade (string animation, float fadeLength) { playing = animation; }
     public void Stop () { playing = null; }
     public void Stop (string name) { if (playing == name) playing = null; }
-    public bool IsPlaying (string name) { return playing == name; }
   }
 
   public class Renderer : Component {
     public bool enabled = true;
     public Material material = new Material ();
-    public Material sharedMaterial { get { return material; } set { material = value; } }
-    public Material[] materials = new Material[0];
   }
 
   public class MeshRenderer : Renderer {}
 
   public class Light : Behaviour {
-    public float intensity = 1;
     public float range = 10;
     public Color color = Color.white;
   }
 
   public class Camera : Behaviour {
     public float fieldOfView = 60;
-    public float depth;
     public static Camera main { get { GameObject go = GameObject.FindWithTag ("MainCamera"); return go != null ? go.GetComponent<Camera> () : null; } }
   }
 
@@ -102,7 +90,6 @@ namespace UnityEngine {
   public class Mesh : Object {
     public Vector3[] vertices = new Vector3[0];
     public int[] triangles = new int[0];
-    public Vector2[] uv = new Vector2[0];
     public void CombineMeshes (CombineInstance[] combine) {
       var verts = new List<Vector3> ();
       var tris = new List<int> ();
@@ -115,8 +102,6 @@ namespace UnityEngine {
       vertices = verts.ToArray ();
       triangles = tris.ToArray ();
     }
-    public void RecalculateNormals () {}
-    public void RecalculateBounds () {}
   }
 
   public struct CombineInstance {

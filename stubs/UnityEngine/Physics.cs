@@ -15,8 +15,6 @@ namespace UnityEngine {
     public Vector3 angularVelocity;
     public Vector3 centerOfMass;
     public float mass = 1;
-    public float drag;
-    public float angularDrag = 0.05f;
     public bool isKinematic;
     public bool useGravity = true;
     public bool freezeRotation;
@@ -44,31 +42,19 @@ namespace UnityEngine {
     public void AddTorque (Vector3 t) { torque += t; }
     public void AddRelativeTorque (Vector3 t) { torque += transform.TransformDirection (t); }
     public void AddRelativeTorque (float x, float y, float z) { AddRelativeTorque (new Vector3 (x, y, z)); }
-    public void AddExplosionForce (float explosionForce, Vector3 explosionPosition, float explosionRadius) {
-      Vector3 d = transform.position - explosionPosition;
-      float falloff = explosionRadius > 0 ? Mathf.Clamp01 (1 - d.magnitude / explosionRadius) : 1;
-      AddForce (d.normalized * explosionForce * falloff, ForceMode.Impulse);
-    }
-    public void Sleep () { velocity = Vector3.zero; angularVelocity = Vector3.zero; }
-    public void WakeUp () {}
 
     internal void Step (float dt) {
       ConstantForce cf = GetComponent<ConstantForce> ();
       if (cf != null && cf.enabled) {
         force += cf.force + transform.TransformDirection (cf.relativeForce);
-        torque += cf.torque + transform.TransformDirection (cf.relativeTorque);
       }
       if (!isKinematic) {
         if (useGravity) force += Physics.gravity * mass;
         velocity += force / mass * dt;
-        velocity *= Mathf.Clamp01 (1 - drag * dt);
         transform.position += velocity * dt;
-        if (!freezeRotation) {
-          angularVelocity += torque / mass * dt;
-          angularVelocity *= Mathf.Clamp01 (1 - angularDrag * dt);
-          if (angularVelocity.sqrMagnitude > 0) {
-            transform.rotation = Quaternion.AngleAxis (angularVelocity.magnitude * dt * Mathf.Rad2Deg, angularVelocity) * transform.rotation;
-          }
+        angularVelocity += torque / mass * dt;
+        if (!freezeRotation && angularVelocity.sqrMagnitude > 0) {
+          transform.rotation = Quaternion.AngleAxis (angularVelocity.magnitude * dt * Mathf.Rad2Deg, angularVelocity) * transform.rotation;
         }
       }
       force = Vector3.zero;
@@ -79,14 +65,11 @@ namespace UnityEngine {
   public class ConstantForce : Behaviour {
     public Vector3 force;
     public Vector3 relativeForce;
-    public Vector3 torque;
-    public Vector3 relativeTorque;
   }
 
   public class Collider : Component {
     public bool isTrigger;
     public bool enabled = true;
-    public Rigidbody attachedRigidbody { get { return GetComponent<Rigidbody> (); } }
   }
 
   public class BoxCollider : Collider {}
@@ -107,18 +90,11 @@ namespace UnityEngine {
     }
   }
 
-  public struct ContactPoint {
-    public Vector3 point;
-    public Vector3 normal;
-  }
-
   public class Collision {
     public Collider collider;
     public Vector3 relativeVelocity;
-    public ContactPoint[] contacts = new ContactPoint[0];
     public GameObject gameObject { get { return collider.gameObject; } }
     public Transform transform { get { return collider.transform; } }
-    public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
   }
 
   public struct RaycastHit {
@@ -151,7 +127,6 @@ namespace UnityEngine {
     public WheelFrictionCurve sidewaysFriction;
     public float motorTorque, brakeTorque, steerAngle, mass = 1, rpm;
     public bool isGrounded;
-    public bool GetGroundHit (out WheelHit hit) { hit = new WheelHit (); return false; }
   }
 
   public static class Physics {
@@ -161,8 +136,6 @@ namespace UnityEngine {
     public static bool Raycast (Vector3 origin, Vector3 direction, float distance) { return false; }
     public static bool Raycast (Vector3 origin, Vector3 direction, out RaycastHit hit) { hit = new RaycastHit (); return false; }
     public static bool Raycast (Vector3 origin, Vector3 direction, out RaycastHit hit, float distance) { hit = new RaycastHit (); return false; }
-    public static void IgnoreCollision (Collider a, Collider b) {}
-    public static void IgnoreCollision (Collider a, Collider b, bool ignore) {}
 
     internal static void Step (float dt) {
       foreach (GameObject go in Engine.Live ()) {

@@ -18,7 +18,6 @@ namespace UnityEngine {
     internal static void Clear () { prefs.Clear (); }
 
     public static bool HasKey (string key) { return prefs.ContainsKey (key); }
-    public static void DeleteKey (string key) { prefs.Remove (key); }
     public static void DeleteAll () { prefs.Clear (); }
 
     public static void SetInt (string key, int value) { prefs[key] = value; }

@@ -26,8 +26,6 @@ namespace UnityEngine {
     }
 
     public Transform root { get { Transform t = this; while (t.parentTransform != null) t = t.parentTransform; return t; } }
-    public int childCount { get { return children.Count; } }
-    public Transform GetChild (int index) { return children[index]; }
     public IEnumerator GetEnumerator () { return children.ToArray ().GetEnumerator (); }
 
     Vector3 ParentScale { get { return parentTransform == null ? Vector3.one : parentTransform.lossyScale; } }
@@ -114,15 +112,10 @@ namespace UnityEngine {
       return t;
     }
 
-    public Transform FindChild (string name) { return Find (name); }
 
     public void DetachChildren () {
       foreach (Transform child in children.ToArray ()) child.parent = null;
     }
 
-    public bool IsChildOf (Transform other) {
-      for (Transform t = this; t != null; t = t.parentTransform) if (t == other) return true;
-      return false;
-    }
   }
 }

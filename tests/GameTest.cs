@@ -2,6 +2,7 @@
 // and drives the real scripts through the player's scene builders.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -37,6 +38,15 @@ public abstract class GameTest {
     Assert.Contains (GUI.drawn, c => c.kind == "Button" && c.text == label);
     Program.Run ("click " + label + (number > 1 ? " " + number : ""));
     Engine.Frames (2);
+  }
+
+  /// <summary>What the run printed, as the engine's console shows it.</summary>
+  protected static string Printed (Action run) {
+    TextWriter console = Console.Out;
+    var printed = new StringWriter ();
+    Console.SetOut (printed);
+    try { run (); } finally { Console.SetOut (console); }
+    return printed.ToString ();
   }
 
   protected static bool Shows (string text) { return GUI.drawn.Any (c => c.text == text); }

@@ -11,14 +11,6 @@ public class HelperScriptTests : GameTest {
     return Scenes.Find (name).GetComponent<T> ();
   }
 
-  static string Log (Action act) {
-    TextWriter out0 = Console.Out;
-    var log = new StringWriter ();
-    Console.SetOut (log);
-    try { act (); } finally { Console.SetOut (out0); }
-    return log.ToString ();
-  }
-
   static void Near (Vector3 expected, Vector3 actual) { Assert.True ((expected - actual).magnitude < 0.01f, expected + " != " + actual); }
 
   [Fact]
@@ -170,7 +162,7 @@ public class HelperScriptTests : GameTest {
     Add<FrontCollision> ("Front");
     Add<BoxCollider> ("Floor", "Flat");
     Add<GameGUI> ("Score");
-    string log = Log (() => {
+    string log = Printed (() => {
       Program.Run ("touch Logger Sphere hit");
       Program.Run ("touch Front Flat stay");
       Program.Run ("send Score Shot");

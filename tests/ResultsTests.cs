@@ -34,14 +34,6 @@ public class ResultsTests : GameTest {
     });
   }
 
-  static string Printed (Action run) {
-    TextWriter console = Console.Out;
-    var printed = new StringWriter ();
-    Console.SetOut (printed);
-    try { run (); } finally { Console.SetOut (console); }
-    return printed.ToString ();
-  }
-
   [Fact]
   public void FinishedRaceCountsBonusesUnlocksSavesAndContinueLeavesForTrackSelect () {
     FinishRace ();

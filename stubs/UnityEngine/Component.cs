@@ -16,16 +16,16 @@ namespace UnityEngine {
     public Transform transform { get { return go.transform; } }
     public string tag { get { return go.tag; } set { go.tag = value; } }
 
-    public AudioSource audio { get { return GetComponent<AudioSource> (); } }
-    public Rigidbody rigidbody { get { return GetComponent<Rigidbody> (); } }
-    public Renderer renderer { get { return GetComponent<Renderer> (); } }
-    public Animation animation { get { return GetComponent<Animation> (); } }
-    public Light light { get { return GetComponent<Light> (); } }
-    public Camera camera { get { return GetComponent<Camera> (); } }
-    public Collider collider { get { return GetComponent<Collider> (); } }
-    public ConstantForce constantForce { get { return GetComponent<ConstantForce> (); } }
-    public GUIText guiText { get { return GetComponent<GUIText> (); } }
-    public GUITexture guiTexture { get { return GetComponent<GUITexture> (); } }
+    public AudioSource audio { get { return go.audio; } }
+    public Rigidbody rigidbody { get { return go.rigidbody; } }
+    public Renderer renderer { get { return go.renderer; } }
+    public Animation animation { get { return go.animation; } }
+    public Light light { get { return go.light; } }
+    public Camera camera { get { return go.camera; } }
+    public Collider collider { get { return go.collider; } }
+    public ConstantForce constantForce { get { return go.constantForce; } }
+    public GUIText guiText { get { return go.guiText; } }
+    public GUITexture guiTexture { get { return go.guiTexture; } }
 
     public Component GetComponent (Type type) { return go.GetComponent (type); }
     public T GetComponent<T> () where T : Component { return go.GetComponent<T> (); }

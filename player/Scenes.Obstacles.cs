@@ -162,5 +162,4 @@ public static partial class Scenes {
     else if (name.Contains ("Wall")) Wall ("Wall", null, t);
   }
 
-  static void Set (Component c, string field, object value) { c.GetType ().GetField (field).SetValue (c, value); }
 }

@@ -34,7 +34,7 @@ public static partial class Scenes {
   /// <summary>A live object set into the Selections field of the same name.</summary>
   static GameObject Wire (Selections sel, string name, Transform parent, params Type[] components) {
     GameObject go = Obj (name, null, parent, components);
-    typeof (Selections).GetField (name).SetValue (sel, go);
+    Set (sel, name, go);
     return go;
   }
 }

@@ -64,14 +64,14 @@ public static partial class Scenes {
       for (int i = 0; i < pieceChildren.GetLength (0); i++) {
         if (pieceChildren[i, 0] == name) Obj (pieceChildren[i, 1], "Track", piece.transform, typeof (MeshCollider));
       }
-      typeof (TrackCreate).GetField (name).SetValue (track, piece);
+      Set (track, name, piece);
     }
   }
 
   /// <summary>The obstacle prefabs, named as TrackCreate's fields; TrackCreate only places, turns,
   /// shifts and renames them.</summary>
   static void ObstaclePrefabs (TrackCreate track) {
-    foreach (string name in obstacles) typeof (TrackCreate).GetField (name).SetValue (track, Obstacle (name));
+    foreach (string name in obstacles) Set (track, name, Obstacle (name));
   }
 
   /// <summary>The 25, 50 and 100 point pickups: the script on the root (its self), the icon and
@@ -90,7 +90,7 @@ public static partial class Scenes {
     effect.renderer.enabled = false;
     Component c = pickup.GetComponent (script);
     foreach (var (field, value) in new (string, object)[] { ("self", pickup), ("pI", pickup), ("piGO", icon), ("effect", effect) }) {
-      script.GetField (field).SetValue (c, value);
+      Set (c, field, value);
     }
     return pickup;
   }
@@ -151,7 +151,7 @@ public static partial class Scenes {
     slow.BikeModel = model;
     slow.RiderModel = biker;
     foreach (string sound in new[] { "mineShot", "slowBump", "laser", "shot" }) {
-      typeof (SlowDownScript).GetField (sound).SetValue (slow, Obj (sound, null, b, typeof (AudioSource)));
+      Set (slow, sound, Obj (sound, null, b, typeof (AudioSource)));
     }
     WeaponParts (bike);
     return bike;

@@ -26,7 +26,7 @@ public static partial class Scenes {
   static GameObject Zone (string name, Type script, GameObject tutorial) {
     GameObject zone = Obj (name, null, tutorial.transform, script, typeof (BoxCollider));
     zone.collider.isTrigger = true;
-    script.GetField ("tutHold").SetValue (zone.GetComponent (script), tutorial);
+    Set (zone.GetComponent (script), "tutHold", tutorial);
     return zone;
   }
 }

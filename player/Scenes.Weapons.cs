@@ -32,7 +32,7 @@ public static partial class Scenes {
   static GameObject ChargeIcon (string name, System.Type script, int x, int y) {
     GameObject icon = Prefab (name, null, script);
     foreach (var (field, value) in new (string, int)[] { ("wrX", x), ("wrY", y), ("wrW", 24) }) {
-      script.GetField (field).SetValue (icon.GetComponent (script), value);
+      Set (icon.GetComponent (script), field, value);
     }
     return icon;
   }

@@ -39,6 +39,9 @@ public static partial class Scenes {
     return go;
   }
 
+  /// <summary>Sets the script's field of that name, as the editor's inspector does.</summary>
+  static void Set (Component c, string field, object value) { c.GetType ().GetField (field).SetValue (c, value); }
+
   /// <summary>The first live object with that name, active or not; "Parent/Child" names a child
   /// of the first object named Parent (obstacle clones hold children of the same names).</summary>
   public static GameObject Find (string name) {

@@ -37,58 +37,50 @@ public class Kongregate : MonoBehaviour
 		// AWARDING STATISTICS
 
 
-		// All Tokens
-		public virtual void  AllTokens ()
+		// Hands a statistic to the portal's page, when the game runs on the portal.
+		void  Submit (string statName, int value)
 		{
 				if (isKongregate)
 				{
-						Application.ExternalCall ("kongregate.stats.submit", "AllTokens", 1);
+						Application.ExternalCall ("kongregate.stats.submit", statName, value);
 				}
+		}
+
+
+		// All Tokens
+		public virtual void  AllTokens ()
+		{
+				Submit ("AllTokens", 1);
 		}
 
 		// Game Done
 		public virtual void  GameDone ()
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "GameDone", 1);
-				}
+				Submit ("GameDone", 1);
 		}
 
 		// T Achievement
 		public virtual void  UnlockT ()
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "UnlockT", 1);
-				}
+				Submit ("UnlockT", 1);
 		}
 
 		// W Achievement
 		public virtual void  UnlockW ()
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "UnlockW", 1);
-				}
+				Submit ("UnlockW", 1);
 		}
 
 		// All Achievements
 		public virtual void  UnlockAll ()
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "UnlockAll", 1);
-				}
+				Submit ("UnlockAll", 1);
 		}
 
 		// Round Survival Bonus
 		public virtual void  RoundBonus (int score)
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "RoundBonus", score);
-				}
+				Submit ("RoundBonus", score);
 		}
 
 		// AWARDING HIGHSCORES
@@ -96,10 +88,7 @@ public class Kongregate : MonoBehaviour
 
 		public virtual void  TrackScore (int tNum, int score2)
 		{
-				if (isKongregate)
-				{
-						Application.ExternalCall ("kongregate.stats.submit", "TrackScore" + tNum, score2);
-				}
+				Submit ("TrackScore" + tNum, score2);
 		}
 
 		public virtual void  Main ()

@@ -21,12 +21,10 @@ public static class Program {
       try {
         Run (line);
       } catch (Exception e) {
-        Console.WriteLine ("Error: " + e.GetType ().Name + ": " + e.Message);
-        Console.WriteLine (e.StackTrace?.Split ('\n').FirstOrDefault ()?.Trim ());
+        Engine.LogException (e);
       }
       PlayerPrefs.Save ();
     }
-    PlayerPrefs.Save ();
   }
 
   /// <summary>Carries out one command.</summary>

@@ -49,8 +49,6 @@ namespace UnityEngine {
 
     internal bool awoken;
     internal bool started;
-    internal int order = Engine.NextOrder ();
-
 
     public static void print (object message) { Debug.Log (message); }
 
@@ -58,16 +56,9 @@ namespace UnityEngine {
 
     public Coroutine StartCoroutine_Auto (IEnumerator routine) { return StartCoroutine (routine); }
 
-
-
-
-
     public void Invoke (string methodName, float time) {
       Engine.invokes.Add (new Engine.PendingInvoke { owner = this, method = methodName, at = Time.time + time });
     }
-
-
-
 
     static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo> ();
 
@@ -81,30 +72,19 @@ namespace UnityEngine {
       return methods[(type, name, args)] = found;
     }
 
-    /// <summary>Calls a method by name, as the engine calls its messages; null when there is none.</summary>
-    internal object Call (string name, params object[] args) {
+    /// <summary>Delivers a message to the method of that name (one that takes no argument may take
+    /// a message's one); false when there is none. A method that returns IEnumerator runs as a
+    /// coroutine. What the script throws is logged, as the engine's console does, and the frame goes on.</summary>
+    internal bool Message (string name, params object[] args) {
       MethodInfo m = Find (GetType (), name, args.Length);
       if (m == null && args.Length == 1) { m = Find (GetType (), name, 0); args = new object[0]; }
-      if (m == null) return null;
-      ParameterInfo[] ps = m.GetParameters ();
-      for (int i = 0; i < args.Length; i++) args[i] = Engine.Convert (args[i], ps[i].ParameterType);
+      if (m == null) return false;
       try {
-        return m.Invoke (this, args);
-      } catch (TargetInvocationException e) {
-        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-        throw;
-      }
-    }
-
-    /// <summary>Delivers a message; a method that returns IEnumerator runs as a coroutine. What the
-    /// script throws is logged, as the engine's console does, and the frame goes on.</summary>
-    internal bool Message (string name, params object[] args) {
-      if (Find (GetType (), name, args.Length) == null && (args.Length != 1 || Find (GetType (), name, 0) == null)) return false;
-      try {
-        object result = Call (name, args);
-        if (result is IEnumerator e) StartCoroutine (e);
+        ParameterInfo[] ps = m.GetParameters ();
+        for (int i = 0; i < args.Length; i++) args[i] = Engine.Convert (args[i], ps[i].ParameterType);
+        if (m.Invoke (this, args) is IEnumerator e) StartCoroutine (e);
       } catch (Exception e) {
-        Engine.LogException (e);
+        Engine.LogException (e is TargetInvocationException thrown ? thrown.InnerException : e);
       }
       return true;
     }

@@ -21,7 +21,6 @@ namespace UnityEngine {
     internal static readonly List<Coroutine> coroutines = new List<Coroutine> ();
     static object pendingLoad;
     static bool loading;
-    static int orders;
     static float fixedTime;
 
     public const float Step = 0.02f;
@@ -49,8 +48,6 @@ namespace UnityEngine {
       go.prefab = true;
       return go;
     }
-
-    internal static int NextOrder () { return orders++; }
 
     internal static bool IsPrefab (GameObject go) { return go.transform.root.gameObject.prefab; }
 
@@ -208,7 +205,8 @@ namespace UnityEngine {
       invokes.RemoveAll (i => i.owner.destroyed);
     }
 
-    internal static void LogException (Exception e) {
+    /// <summary>Prints what was thrown, with the first line of the game's own code it passed.</summary>
+    public static void LogException (Exception e) {
       string at = e.StackTrace?.Split ('\n').FirstOrDefault (l => !l.Contains (" UnityEngine.") && !l.Contains (" System."))?.Trim ();
       Debug.LogError (e.GetType ().Name + ": " + e.Message + (at != null ? " (" + at + ")" : ""));
     }

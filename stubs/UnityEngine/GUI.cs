@@ -50,13 +50,16 @@ namespace UnityEngine {
 
     internal static void EndFrame () { drawn = drawing; clickLabel = null; }
 
+    /// <summary>Where the innermost group or scroll view puts a control's origin.</summary>
+    static Vector2 Offset { get { return offsets.Count > 0 ? offsets.Peek () : Vector2.zero; } }
+
     static string Text (object content) {
       if (content is Texture t) return "[" + t.name + "]";
       return content == null ? "" : content.ToString ();
     }
 
     static bool Record (string kind, Rect r, object content) {
-      Vector2 o = offsets.Count > 0 ? offsets.Peek () : Vector2.zero;
+      Vector2 o = Offset;
       var rect = new Rect (r.x + o.x, r.y + o.y, r.width, r.height);
       if (rect.x >= Screen.width || rect.xMax <= 0 || rect.y >= Screen.height || rect.yMax <= 0) return false;
       string text = Text (content);
@@ -98,14 +101,14 @@ namespace UnityEngine {
 
     public static void BeginGroup (Rect position) { BeginGroup (position, ""); }
     public static void BeginGroup (Rect position, string text) {
-      Vector2 o = offsets.Count > 0 ? offsets.Peek () : Vector2.zero;
+      Vector2 o = Offset;
       if (text != "") Record ("Box", position, text);
       offsets.Push (new Vector2 (o.x + position.x, o.y + position.y));
     }
     public static void EndGroup () { if (offsets.Count > 1) offsets.Pop (); }
 
     public static Vector2 BeginScrollView (Rect position, Vector2 scrollPosition, Rect viewRect) {
-      Vector2 o = offsets.Count > 0 ? offsets.Peek () : Vector2.zero;
+      Vector2 o = Offset;
       offsets.Push (new Vector2 (o.x + position.x - scrollPosition.x, o.y + position.y - scrollPosition.y));
       return scrollPosition;
     }

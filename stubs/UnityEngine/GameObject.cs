@@ -137,8 +137,6 @@ namespace UnityEngine {
       return null;
     }
 
-
-
     public static GameObject Find (string name) {
       foreach (GameObject go in Engine.Live ()) {
         if (go.name == name && go.activeInHierarchy) return go;

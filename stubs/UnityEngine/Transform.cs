@@ -112,10 +112,8 @@ namespace UnityEngine {
       return t;
     }
 
-
     public void DetachChildren () {
       foreach (Transform child in children.ToArray ()) child.parent = null;
     }
-
   }
 }

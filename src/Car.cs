@@ -1117,7 +1117,7 @@ public class Car : MonoBehaviour
             if (thrustDown2 == true)
                 if (endRace == false)
                 {
-                    if (thrustMultiply < gearOneTopSpeed)
+                    if (thrustMultiply >= gearOneTopSpeed)
                         thrustMultiply -= .01f;
                     else
                         thrustMultiply = 0;
@@ -1171,9 +1171,10 @@ public class Car : MonoBehaviour
     {
         SetupWheelFrictionCurve();
 
+        wheels = new Wheel[frontWheels.Length + rearWheels.Length];
         int index = 0;
-        // Front wheels fill the array first and rear wheels follow. The wheels array must already
-        // hold frontWheels.Length + rearWheels.Length entries.
+        // Front wheels fill the array first and rear wheels follow. The wheels array is sized
+        // above to hold frontWheels.Length + rearWheels.Length entries.
         foreach (Transform wheelTransform in frontWheels)
         {
             wheels[index] = SetupWheel(wheelTransform, true);

@@ -89,11 +89,11 @@ public class MathScript : MonoBehaviour
 			goodBad = "Correct!";
 			audio.PlayOneShot(goodSound);
 			yield return new WaitForSeconds(2f);
-			// Reaching ten only changes the message. NewQuestion clears it straight away, and
-			// points keep climbing past ten.
+			// Reaching ten shows the win message and ends the quiz, leaving the button hidden.
 			if (points == 10)
 			{
 				goodBad = "You Win!";
+				yield break;
 			}
 			NewQuestion();
 		}

@@ -155,21 +155,25 @@ public void Update ()
 	 	else
 	animation[animName].speed = 1;
 				
-		// The first instance with sound clears the shared flag. Instances that update later in the
-		// same frame, and instances with no sound, may therefore miss the restart.
+		// The shared flag is cleared in LateUpdate, after every instance has seen it this frame.
 		if(soundStart)
 		RestartSound();
 
 }	
+
+public void LateUpdate ()
+{
+	if(soundStart && isSound)
+		soundStart = false;
+}
 
     
 public void RestartSound() 
 {		
 	if(isSound)
 	{
-		// The flag is cleared only by an instance with sound, so it stays set while no such
-		// instance exists.
-		soundStart = false;
+		// The flag is cleared in LateUpdate only by an instance with sound, so it stays set while
+		// no such instance exists.
 		audio.Play();
 		}
 }

@@ -126,7 +126,7 @@ public class ObstacleTests : GameTest {
     Program.Run ("set PauseAnimation.soundStart true");
     Engine.Frame ();
     Assert.Equal (1, wall.animation["MovingWalls"].speed);
-    Assert.True (wall.audio.isPlaying);
+    Assert.True (wall.audio.isPlaying && Scenes.Find ("T6MoveWall2/Wall2").audio.isPlaying);
     Assert.False (PauseAnimation.soundStart);
   }
 

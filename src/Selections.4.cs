@@ -218,8 +218,8 @@ public partial class Selections : MonoBehaviour {
 		
 		
 		//SCROLLVIEW MENU
-		scrollPosition = GUI.BeginScrollView(new Rect(tsX+1480-wp, tsY+34+cont2Offset, 200, 181), scrollPosition, new Rect(0, 0, 170, 300));
-		// The view is 181 px tall over 300 px of content, so the list scrolls. Children inside use
+		scrollPosition = GUI.BeginScrollView(new Rect(tsX+1480-wp, tsY+34+cont2Offset, 200, 181), scrollPosition, new Rect(0, 0, 170, 340));
+		// The view is 181 px tall over 340 px of content, so the list scrolls. Children inside use
 		// coordinates relative to the content rect, not the screen.
 		GUI.Box (new Rect(0, 0, 184, 299), "");//+SOLID BLACK BOX
 		

@@ -339,9 +339,8 @@ public partial class Selections : MonoBehaviour{
 				wDetails = "Shoot to destroy any non energy obstacle.";
 				w1Name = "Cannon";
 			}
-			// The price check uses wPointCost for the index reached before any fallback; on this
-			// tier the fallback has the same price, but from index 6 to 5 it falls from 300 to 200
-			// and the button still tests against 300.
+			// The price check uses wPointCost; on this tier the fallback has the same price, and
+			// where a fallback drops to a cheaper tier (index 6 to 5, 9 to 8) it sets that price.
 			if (upgradePoints >= wPointCost) b1Offset = 0;
 			else b1Offset = 900;
 		}
@@ -369,6 +368,8 @@ public partial class Selections : MonoBehaviour{
 			}else {
 				weapon1 = timePauseTex;
 				wSelNum1 = 5;
+				wPointCost = 200;
+				specialCost = 200;
 				wDetails = "This will pause the count-down timer for 3 seconds.";
 				w1Name = "Time Pause";
 			}
@@ -411,6 +412,8 @@ public partial class Selections : MonoBehaviour{
 			}else {
 				weapon1 = motionStopDTex;
 				wSelNum1 = 8;
+				wPointCost = 300;
+				specialCost = 300;
 				wDetails = "Will stop all moving obstacles for 3 seconds.";
 				w1Name = "Motion Stop(3)";
 			}
@@ -604,6 +607,8 @@ public partial class Selections : MonoBehaviour{
 				}else {
 					weapon2 = timePauseTex;
 					wSelNum2 = 5;
+					wPointCost2 = 200;
+					specialCost = 200;
 					w2Details = "This will pause the count-down timer for 3 seconds.";
 					w2Name = "Time Pause";
 				}
@@ -646,6 +651,8 @@ public partial class Selections : MonoBehaviour{
 				}else {
 					weapon2 = motionStopDTex;
 					wSelNum2 = 8;
+					wPointCost2 = 300;
+					specialCost = 300;
 					w2Details = "Will stop all moving obstacles for 3 seconds.";
 					w2Name = "Motion Stop(3)";
 				}
@@ -840,6 +847,8 @@ public partial class Selections : MonoBehaviour{
 				}else {
 					weapon3 = timePauseTex;
 					wSelNum3 = 5;
+					wPointCost3 = 200;
+					specialCost = 200;
 					w3Details = "This will pause the count-down timer for 3 seconds.";
 					w3Name = "Time Pause";
 				}
@@ -882,6 +891,8 @@ public partial class Selections : MonoBehaviour{
 				}else {
 					weapon3 = motionStopDTex;
 					wSelNum3 = 8;
+					wPointCost3 = 300;
+					specialCost = 300;
 					w3Details = "Will stop all moving obstacles for 3 seconds.";
 					w3Name = "Motion Stop(3)";
 				}

@@ -104,6 +104,17 @@ public class TrackSelectTests : GameTest {
   }
 
   [Fact]
+  public void LockedAbilityFallsBackToTheCheaperOneAtItsOwnPrice () {
+    Selections sel = Open ("Start Game", 250, () => PlayerPrefs.SetFloat ("OP", 150));
+    Click ("Continue");
+    Click ("Buy Weapons");
+    for (int i = 0; i < 6; i++) Click (">", 1);
+    Assert.True (sel.wSelNum1 == 5 && Shows ("Time Pause") && Shows ("200 pts."));
+    Click ("Buy");
+    Assert.Equal (50, sel.upgradePoints);
+  }
+
+  [Fact]
   public void PurchaseBeyondThePointsHeldDoesNothing () {
     Selections sel = Open ("Start Game", 150);
     Click ("Continue");

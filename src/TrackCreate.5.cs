@@ -699,9 +699,12 @@ public partial class TrackCreate : MonoBehaviour
 			}
 			NextPointMove("Lu90_1200");
 			GameObject.Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-			// This ball set is placed outside the obsticles check.
-			object ballSet = GameObject.Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
-			RuntimeServices.SetProperty(ballSet, "name", "T19ballB1");
+			// This ball set is placed inside the obsticles check.
+			if (obsticles)
+			{
+				object ballSet = GameObject.Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
+				RuntimeServices.SetProperty(ballSet, "name", "T19ballB1");
+			}
 			NextPointMove("Ustraight1200");
 			GameObject.Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
 			if (obsticles)

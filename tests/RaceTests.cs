@@ -68,6 +68,9 @@ public class RaceTests : GameTest {
     Engine.Frames (105);
     Assert.Equal (29, Pieces ().Count);
     Assert.Null (GameObject.Find ("T1slam1"));
+    Load (19, obstacles: false);
+    Engine.Frames (105);
+    Assert.Null (GameObject.Find ("T19ballB1"));
   }
 
   [Fact]

@@ -48,13 +48,13 @@ public class WeaponSound : MonoBehaviour {
     }
 
     public virtual void mStart() {
-        audio.PlayOneShot(motionStopSound);
+        audio.PlayOneShot(motionStartSound);
     }
 
     public virtual void mStop() {
         if (moStop == false){
             moStop = true;
-            audio.PlayOneShot(motionStartSound);
+            audio.PlayOneShot(motionStopSound);
         }
     }
 

@@ -1227,10 +1227,11 @@ public class Weapons : MonoBehaviour
 					}
 				}
 			}
-			// On slot 2 motion does not check motionPushed, so it can start while another motion
-			// freeze is running. The countdowns then end independently.
+			// On slot 2 motion checks motionPushed as on slot 1, so it cannot start while another
+			// motion freeze is running.
 			if (motion2) {
 				wave2.GetComponent<WeaponWave>().Shoot("Motion");
+				if (motionPushed == false) {
 				motionPushed = true;
 				bw2go = false;
 				cdMSeconds2 = 2;
@@ -1255,6 +1256,7 @@ public class Weapons : MonoBehaviour
 				startmotion2 = true;
 				WeaponSound.moStop = false;
 				weaponSound.GetComponent<WeaponSound>().mStart();
+				}
 			}
 			// The lap-timer pause on slot 2 is single-use, as on slot 1.
 			if (time2) {
@@ -1375,9 +1377,10 @@ public class Weapons : MonoBehaviour
 					}
 				}
 			}
-			// On slot 3 motion also skips the motionPushed check, with the same overlap as slot 2.
+			// On slot 3 motion also checks motionPushed, as on slots 1 and 2.
 			if (motion3) {
 				wave3.GetComponent<WeaponWave>().Shoot("Motion");
+				if (motionPushed == false) {
 				motionPushed = true;
 				bw3go = false;
 				cdMSeconds3 = 2;
@@ -1402,6 +1405,7 @@ public class Weapons : MonoBehaviour
 				startmotion3 = true;
 				WeaponSound.moStop = false;
 				weaponSound.GetComponent<WeaponSound>().mStart();
+				}
 			}
 			// The single-use lap-timer pause on slot 3 follows the same rules as on slot 1.
 			if (time3) {

@@ -63,6 +63,19 @@ public class WeaponTests : GameTest {
   }
 
   [Fact]
+  public void SecondMotionStopWaitsForTheFirstFreezeToEnd () {
+    Race (4, 4, 0);
+    Program.Run ("press a");
+    Program.Run ("seconds 0.5");
+    Program.Run ("press s");
+    Assert.Equal (25, Bar ("barGreen2"));
+    Program.Run ("seconds 1");
+    Assert.False (PauseAnimation.animationPause);
+    Program.Run ("press s");
+    Assert.True (PauseAnimation.animationPause && Bar ("barGreen2") == 0);
+  }
+
+  [Fact]
   public void EnergyMakesHitsFreeUntilItEnds () {
     Race (2, 0, 0);
     Program.Run ("add Laser TriggerLaserHit");

@@ -339,9 +339,8 @@ public partial class bo : UnityEngine.MonoBehaviour
         }
         if ((moveName == "Thin600")) 
         {
-            // Thin600 rolls by 180 about forward and does not advance, unlike Thin1200, which
-            // advances 360.
-            this.nextPoint.transform.Rotate(0f, 0f, -180f);
+            // Thin600 advances 180, half of Thin1200, which advances 360.
+            this.nextPoint.transform.Translate(0f, 0f, -180f);
         }
         if ((moveName == "Thin1200")) 
         {

@@ -9,8 +9,10 @@ public class bp : MonoBehaviour {
   		RaycastHit hitInfo = new RaycastHit();
  
   		// Rotates Vector3.forward onto the normal stored in hitInfo.
-  		Quaternion _target = Quaternion.FromToRotation(Vector3.forward, hitInfo.normal);
-  		transform.rotation = _target;
+  		if (Physics.Raycast(transform.position, Vector3.down, out hitInfo)) {
+  			Quaternion _target = Quaternion.FromToRotation(Vector3.forward, hitInfo.normal);
+  			transform.rotation = _target;
+  		}
 	}
 	
 }

@@ -150,7 +150,7 @@ public class HelperScriptTests : GameTest {
     Program.Run ("hold left");
     Engine.Frames (2);
     Assert.True (box.velocity.x < 0 && box.angularVelocity.x < 0);
-    Assert.True (Scenes.Find ("Plate").transform.rotation == Quaternion.identity);
+    Assert.True (Scenes.Find ("Plate").transform.rotation == Quaternion.Euler (0, 90, 0));
   }
 
   [Fact]

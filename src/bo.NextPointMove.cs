@@ -4,7 +4,7 @@ using UnityScript.Lang;
 
 /// <summary>
 /// The segment prefab fields stand in bo.cs; their names match the move names handled in
-/// NextPointMove, and CreateTrack in trackController.cs instantiates them.
+/// NextPointMove, and CreateTrack in bo.CreateTrack.cs instantiates them.
 /// </summary>
 public partial class bo : UnityEngine.MonoBehaviour
 {

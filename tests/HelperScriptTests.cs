@@ -1,4 +1,4 @@
-// J24-J25: the old track builder and the small scene scripts, added to objects as the editor would.
+// The old track builder and the small scene scripts, added to objects as the editor would.
 using System;
 using System.IO;
 using UnityEngine;

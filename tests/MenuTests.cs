@@ -1,4 +1,4 @@
-// J1-J4: the logo splash, the title menu and the instructions.
+// The logo splash, the title menu and the instructions.
 using UnityEngine;
 using Xunit;
 

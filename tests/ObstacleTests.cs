@@ -1,4 +1,4 @@
-// J17-J19: obstacle gates, hazard hits and turrets on a built track, and the rules they rest on.
+// Obstacle gates, hazard hits and turrets on a built track, and the rules they rest on.
 using System.Linq;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// J20, J22: the pause menu and the tutorial track.
+// The pause menu and the tutorial track.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// J9-J15: the race scene: track build, countdown, ride, race clock, checkpoints and laps, pickups,
+// The race scene: track build, countdown, ride, race clock, checkpoints and laps, pickups,
 // shield and death.
 using System.Collections.Generic;
 using System.Linq;

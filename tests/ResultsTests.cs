@@ -1,4 +1,4 @@
-// J21, J23: the results screen after a race, and the statistics it submits to the web portal.
+// The results screen after a race, and the statistics it submits to the web portal.
 using System;
 using System.IO;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// J5-J8: the track-select map, the bike upgrades, the weapon shop and the race launch.
+// The track-select map, the bike upgrades, the weapon shop and the race launch.
 using System;
 using UnityEngine;
 using Xunit;

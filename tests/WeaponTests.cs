@@ -1,4 +1,4 @@
-// J16: the bike's three weapon slots, and the rules they rest on.
+// The bike's three weapon slots, and the rules they rest on.
 using System.Linq;
 using UnityEngine;
 using Xunit;

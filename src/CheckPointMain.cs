@@ -190,7 +190,7 @@ public class CheckPointMain : MonoBehaviour
                     UnityRuntimeServices.Invoke(lapTimer.GetComponent(typeof(LapInfo)), "CalculatePoints", new object[0], typeof(UnityEngine.MonoBehaviour));
                     UnityRuntimeServices.Invoke(car.GetComponent(typeof(Car)), "EndGame", new object[0], typeof(UnityEngine.MonoBehaviour));
                     UnityRuntimeServices.Invoke(lapTimer.GetComponent(typeof(LapInfo)), "Stopcd", new object[0], typeof(UnityEngine.MonoBehaviour));
-                    yield return new WaitForSeconds((float)2);
+                    yield return new WaitForSeconds(2);
                     Application.LoadLevel("Results");
                 }
             }
@@ -202,7 +202,7 @@ public class CheckPointMain : MonoBehaviour
                 UnityRuntimeServices.Invoke(lapTimer.GetComponent(typeof(LapInfo)), "CalculatePoints", new object[0], typeof(UnityEngine.MonoBehaviour));
                 UnityRuntimeServices.Invoke(car.GetComponent(typeof(Car)), "EndGame", new object[0], typeof(UnityEngine.MonoBehaviour));
                 UnityRuntimeServices.Invoke(lapTimer.GetComponent(typeof(LapInfo)), "Stopcd", new object[0], typeof(UnityEngine.MonoBehaviour));
-                yield return new WaitForSeconds((float)2);
+                yield return new WaitForSeconds(2);
                 Application.LoadLevel("Results");
             }
             if (lapNumber == 5)
@@ -225,7 +225,7 @@ public class CheckPointMain : MonoBehaviour
         displayMinutes = roundedRestSeconds / 60;
         lapText = string.Format("{0:0}:{1:00}", displayMinutes, displaySeconds);
         // The label sits 245 px right of screen centre and reads, for example, "Lap 2/3".
-        GUI.Label(new Rect((float)(Screen.width * 0.5f + 245), (float)(16), (float)(100), (float)(30)), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Lap ", lapNumberGUI), "/"), totalLaps), LapStyle);
+        GUI.Label(new Rect(Screen.width * 0.5f + 245, 16, 100, 30), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Lap ", lapNumberGUI), "/"), totalLaps), LapStyle);
     }
 
     public void Main()

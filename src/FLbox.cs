@@ -69,13 +69,13 @@ public class FLbox : MonoBehaviour
         GUI.skin = newSkin;
         // Kept centred by offsetting half the current width and height, so it grows evenly from
         // the middle.
-        GUI.BeginGroup(new Rect((float)(Screen.width * 0.5f - b2W * 0.5f), (float)(b2Y - b2H * 0.5f), (float)(b2W), (float)(b2H)), string.Empty);
-        GUI.Box(new Rect((float)(0), (float)(0), (float)(b2W), (float)(b2H)), string.Empty);
+        GUI.BeginGroup(new Rect(Screen.width * 0.5f - b2W * 0.5f, b2Y - b2H * 0.5f, b2W, b2H), string.Empty);
+        GUI.Box(new Rect(0, 0, b2W, b2H), string.Empty);
         GUI.skin = null;
         // The same text drawn 1 px down and right in the black style gives a drop shadow under the
         // main label.
-        GUI.Label(checked(new Rect((float)(fX + 1), (float)(fY + 1), (float)(textW), (float)(48))), "Finish", textStyleBlack);
-        GUI.Label(new Rect((float)(fX), (float)(fY), (float)(textW), (float)(48)), "Finish", textStyle);
+        GUI.Label(checked(new Rect(fX + 1, fY + 1, textW, 48)), "Finish", textStyleBlack);
+        GUI.Label(new Rect(fX, fY, textW, 48), "Finish", textStyle);
         GUI.EndGroup();
     }
 

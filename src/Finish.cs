@@ -24,7 +24,7 @@ public class Finish : MonoBehaviour
     /// </summary>
     public void Start()
     {
-        transform.position = new Vector3((float)0, (float)(5000), (float)0);
+        transform.position = new Vector3(0, 5000, 0);
     }
 
     public void OnTriggerEnter(Collider other)

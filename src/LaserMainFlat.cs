@@ -105,8 +105,8 @@ public class LaserMainFlat : MonoBehaviour
 					), "triggerZ", false);
 			// Positions are local, so they are relative to this grid's parent, not world
 			// coordinates.
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 0, (float) 2344);
-			triggerB.transform.localPosition = new Vector3((float) -720, (float) 180, (float) -1800);
+			triggerA.transform.localPosition = new Vector3(0, 0, 2344);
+			triggerB.transform.localPosition = new Vector3(-720, 180, -1800);
 			// Rotate adds to the prefab's current rotation, so a gate turned here ends up 90
 			// degrees from its authored facing, usually set crosswise to a side path.
 			triggerB.transform.Rotate(0, 90, 0);
@@ -131,9 +131,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "on", true);
-			triggerA.transform.localPosition = new Vector3((float) -444, (float) 0, (float) 1080);
+			triggerA.transform.localPosition = new Vector3(-444, 0, 1080);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 0, (float) -720);
+			triggerB.transform.localPosition = new Vector3(360, 0, -720);
 			// Starts the staggered switch-on right away, because the player meets this grid
 			// already lit.
 			this.StartCoroutine(this.Activate());
@@ -148,9 +148,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 360, (float) 0, (float) 360);
+			triggerA.transform.localPosition = new Vector3(360, 0, 360);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 360, (float) -1080);
+			triggerB.transform.localPosition = new Vector3(0, 360, -1080);
 		}
 		if (LaserName.name as string == "T1laser2")
 		{
@@ -162,8 +162,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 0, (float) 720);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 0, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(0, 0, 720);
+			triggerB.transform.localPosition = new Vector3(360, 0, -1080);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T1laser3")
@@ -176,8 +176,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 0, (float) 1080);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 0, (float) -720);
+			triggerA.transform.localPosition = new Vector3(0, 0, 1080);
+			triggerB.transform.localPosition = new Vector3(360, 0, -720);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T2laser1")
@@ -190,8 +190,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) -360, (float) 720);
-			triggerB.transform.localPosition = new Vector3((float) -1080, (float) -360, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(0, -360, 720);
+			triggerB.transform.localPosition = new Vector3(-1080, -360, -1080);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T3laser1")
@@ -204,8 +204,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 360, (float) 0, (float) 0);
-			triggerB.transform.localPosition = new Vector3((float) -360, (float) 180, (float) -1440);
+			triggerA.transform.localPosition = new Vector3(360, 0, 0);
+			triggerB.transform.localPosition = new Vector3(-360, 180, -1440);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T6laser1")
@@ -218,8 +218,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) -180, (float) 1844);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 0, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(0, -180, 1844);
+			triggerB.transform.localPosition = new Vector3(360, 0, -1080);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T6laser2")
@@ -232,9 +232,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) -360, (float) 0, (float) 1440);
+			triggerA.transform.localPosition = new Vector3(-360, 0, 1440);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 0, (float) -1715);
+			triggerB.transform.localPosition = new Vector3(0, 0, -1715);
 			// Same preset-lit layout as T1Plaser1: both gates start on and the lasers come up
 			// immediately.
 			RuntimeServices.SetProperty(
@@ -257,9 +257,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) -861, (float) 18, (float) 360);
+			triggerA.transform.localPosition = new Vector3(-861, 18, 360);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 19, (float) 360, (float) -1150);
+			triggerB.transform.localPosition = new Vector3(19, 360, -1150);
 		}
 		if (LaserName.name as string == "T7laser2")
 		{
@@ -271,8 +271,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) -180, (float) 1010);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) -180, (float) -540);
+			triggerA.transform.localPosition = new Vector3(0, -180, 1010);
+			triggerB.transform.localPosition = new Vector3(0, -180, -540);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T8laser1")
@@ -285,8 +285,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 540, (float) 0, (float) 495);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) -360, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(540, 0, 495);
+			triggerB.transform.localPosition = new Vector3(0, -360, -1080);
 		}
 		if (LaserName.name as string == "T10laser1")
 		{
@@ -298,8 +298,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 720, (float) 0, (float) 360);
-			triggerB.transform.localPosition = new Vector3((float) -360, (float) 0, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(720, 0, 360);
+			triggerB.transform.localPosition = new Vector3(-360, 0, -1080);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T11laser1")
@@ -312,8 +312,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) -180, (float) 1150);
-			triggerB.transform.localPosition = new Vector3((float) -540, (float) 0, (float) 0);
+			triggerA.transform.localPosition = new Vector3(0, -180, 1150);
+			triggerB.transform.localPosition = new Vector3(-540, 0, 0);
 		}
 		if (LaserName.name as string == "T13laser1")
 		{
@@ -325,9 +325,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 415, (float) 0, (float) 360);
+			triggerA.transform.localPosition = new Vector3(415, 0, 360);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) -180, (float) -540);
+			triggerB.transform.localPosition = new Vector3(0, -180, -540);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T13laser2")
@@ -340,9 +340,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 415, (float) 0, (float) 720);
+			triggerA.transform.localPosition = new Vector3(415, 0, 720);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) -180, (float) -180);
+			triggerB.transform.localPosition = new Vector3(0, -180, -180);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T14laser1")
@@ -364,9 +364,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "on", true);
-			triggerA.transform.localPosition = new Vector3((float) -444, (float) 0, (float) 1080);
+			triggerA.transform.localPosition = new Vector3(-444, 0, 1080);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 0, (float) -720);
+			triggerB.transform.localPosition = new Vector3(360, 0, -720);
 			this.StartCoroutine(this.Activate());
 		}
 		if (LaserName.name as string == "T17laser1")
@@ -379,8 +379,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) -720, (float) 0, (float) 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 360, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(-720, 0, 0);
+			triggerB.transform.localPosition = new Vector3(0, 360, -1080);
 		}
 		if (LaserName.name as string == "T19laser1")
 		{
@@ -392,8 +392,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 0, (float) 1140);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 0, (float) -1540);
+			triggerA.transform.localPosition = new Vector3(0, 0, 1140);
+			triggerB.transform.localPosition = new Vector3(0, 0, -1540);
 		}
 		if (LaserName.name as string == "T19laser2")
 		{
@@ -405,9 +405,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 180, (float) 0);
+			triggerA.transform.localPosition = new Vector3(0, 180, 0);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 0, (float) -1440);
+			triggerB.transform.localPosition = new Vector3(0, 0, -1440);
 		}
 		if (LaserName.name as string == "T21laser1")
 		{
@@ -419,8 +419,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 720, (float) 0, (float) -47);
-			triggerB.transform.localPosition = new Vector3((float) 540, (float) 0, (float) -900);
+			triggerA.transform.localPosition = new Vector3(720, 0, -47);
+			triggerB.transform.localPosition = new Vector3(540, 0, -900);
 		}
 		if (LaserName.name as string == "T22laser1")
 		{
@@ -432,9 +432,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) -180, (float) 0, (float) 1260);
+			triggerA.transform.localPosition = new Vector3(-180, 0, 1260);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) -68, (float) -180, (float) -180);
+			triggerB.transform.localPosition = new Vector3(-68, -180, -180);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T24laser1")
@@ -447,9 +447,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 830, (float) 0, (float) 180);
+			triggerA.transform.localPosition = new Vector3(830, 0, 180);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 647, (float) 0, (float) -720);
+			triggerB.transform.localPosition = new Vector3(647, 0, -720);
 			triggerB.transform.Rotate(0, 90, 0);
 		}
 		if (LaserName.name as string == "T26laser1")
@@ -462,9 +462,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 422, (float) 0, (float) 540);
+			triggerA.transform.localPosition = new Vector3(422, 0, 540);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) -360, (float) 0, (float) 418);
+			triggerB.transform.localPosition = new Vector3(-360, 0, 418);
 		}
 		if (LaserName.name as string == "T27laser1")
 		{
@@ -476,8 +476,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 540, (float) 0, (float) -118);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 0, (float) -1321);
+			triggerA.transform.localPosition = new Vector3(540, 0, -118);
+			triggerB.transform.localPosition = new Vector3(0, 0, -1321);
 		}
 		if (LaserName.name as string == "T29laser1")
 		{
@@ -489,9 +489,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) 360, (float) 0, (float) 720);
+			triggerA.transform.localPosition = new Vector3(360, 0, 720);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) 180, (float) -1440);
+			triggerB.transform.localPosition = new Vector3(0, 180, -1440);
 		}
 		if (LaserName.name as string == "T32laser1")
 		{
@@ -503,8 +503,8 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", true);
-			triggerA.transform.localPosition = new Vector3((float) -720, (float) 0, (float) 1080);
-			triggerB.transform.localPosition = new Vector3((float) 360, (float) 180, (float) -1080);
+			triggerA.transform.localPosition = new Vector3(-720, 0, 1080);
+			triggerB.transform.localPosition = new Vector3(360, 180, -1080);
 		}
 		if (LaserName.name as string == "T34laser1")
 		{
@@ -516,9 +516,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 360, (float) 0, (float) 1260);
+			triggerA.transform.localPosition = new Vector3(360, 0, 1260);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 540, (float) 0, (float) -900);
+			triggerB.transform.localPosition = new Vector3(540, 0, -900);
 		}
 		if (LaserName.name as string == "T34laser2")
 		{
@@ -530,9 +530,9 @@ public class LaserMainFlat : MonoBehaviour
 				triggerB.GetComponent(
 						typeof(TriggerLasers)
 					), "triggerZ", false);
-			triggerA.transform.localPosition = new Vector3((float) 0, (float) 180, (float) 360);
+			triggerA.transform.localPosition = new Vector3(0, 180, 360);
 			triggerA.transform.Rotate(0, 90, 0);
-			triggerB.transform.localPosition = new Vector3((float) 0, (float) -360, (float) -1080);
+			triggerB.transform.localPosition = new Vector3(0, -360, -1080);
 		}
 	}
 

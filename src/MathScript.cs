@@ -54,12 +54,12 @@ public class MathScript : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		GUI.Label(new Rect(0f, (float)Screen.height * 0.5f, Screen.width, 24f), numOne + "  +  " + numTwo + "  =  ", textStyle);
+		GUI.Label(new Rect(0f, Screen.height * 0.5f, Screen.width, 24f), numOne + "  +  " + numTwo + "  =  ", textStyle);
 		GUI.Label(new Rect(0f, 10f, Screen.width, 24f), goodBad, textStyle);
 		GUI.Label(new Rect(10f, 10f, 300f, 15f), "Total Points" + points + "/10", textStyle);
 		// The area is capped at 50 characters and is redrawn every frame from answer, so clearing
 		// answer elsewhere empties the box.
-		answer = GUI.TextArea(new Rect((float)Screen.width * 0.5f - (-82), (float)Screen.height * 0.5f - 0, 33f, 24f), answer, 50, textStyle);
+		answer = GUI.TextArea(new Rect(Screen.width * 0.5f - (-82), Screen.height * 0.5f - 0, 33f, 24f), answer, 50, textStyle);
 		GUI.Box(new Rect(415f, 242f, 52f, 29f), string.Empty);
 		// A click only sets a flag. The check starts on the next OnGUI pass, and the button is
 		// drawn unchecked so the layout keeps the same controls.

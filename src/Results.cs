@@ -686,7 +686,7 @@ public class Results : MonoBehaviour {
 	/// </summary>
 	public virtual void ResetTokens() {
 		PlayerPrefs.SetInt("totalTokens", 0);
-		PlayerPrefs.SetFloat("OP", (float) 0);
+		PlayerPrefs.SetFloat("OP", 0);
 		PlayerPrefs.SetInt("Won", 1);
 		for (int index = 1; index < 35; index = checked(index + 1))
 			PlayerPrefs.SetInt(RuntimeServices.op_Addition("PntsClearT", index), 0);
@@ -991,7 +991,7 @@ public class Results : MonoBehaviour {
 	/// collected, the chain skips straight to the survival bonus.
 	/// </summary>
 	public virtual IEnumerator CollectPoints() {
-		yield return new WaitForSeconds((float) 2);
+		yield return new WaitForSeconds(2);
 		this.calculating = true;
 		this.PlaySound();
 		if (this.ptsCollected > 0)
@@ -1025,7 +1025,7 @@ public class Results : MonoBehaviour {
 		this.stopAudio = true;
 		this.StopSound();
 		if (this.timeB > 0) {
-			yield return new WaitForSeconds((float) 1);
+			yield return new WaitForSeconds(1);
 			this.calculating = true;
 			this.PlaySound();
 			// A tutorial run never pays or charges time. The value is zeroed here, so the chain
@@ -1090,7 +1090,7 @@ public class Results : MonoBehaviour {
 			// Track unlock windows are half-open ranges of oProgress, for example 22 inclusive up
 			// to 37 exclusive. The ranges follow each other without overlap, so at most one track
 			// unlock matches per race, and unlockedName shows that one.
-			if ((double) this.oProgress >= 22.0 && (double) this.oProgress < 37.0 && this.display29 < 1) {
+			if (this.oProgress >= 22.0 && this.oProgress < 37.0 && this.display29 < 1) {
 				PlayerPrefs.SetInt("mexico", 1);
 				PlayerPrefs.SetInt("tNum8", 1);
 				PlayerPrefs.SetInt("Display29", 1);
@@ -1102,7 +1102,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Mexico";
 			}
 
-			if ((double) this.oProgress >= 37.0 && (double) this.oProgress < 60.0 && this.display30 < 1) {
+			if (this.oProgress >= 37.0 && this.oProgress < 60.0 && this.display30 < 1) {
 				PlayerPrefs.SetInt("canada", 1);
 				PlayerPrefs.SetInt("tNum11", 1);
 				PlayerPrefs.SetInt("Display30", 1);
@@ -1114,7 +1114,7 @@ public class Results : MonoBehaviour {
 
 			// This tier and a few others also unlock a weapon: they reveal the weapon label, call
 			// "UnlockW" and pay 2000 instead of 15000.
-			if ((double) this.oProgress >= 60.0 && (double) this.oProgress < 75.0 && this.display1 < 1) {
+			if (this.oProgress >= 60.0 && this.oProgress < 75.0 && this.display1 < 1) {
 				PlayerPrefs.SetInt("tNum4", 1);
 				PlayerPrefs.SetInt("Display1", 1);
 				this.unLockedTOffset = 0;
@@ -1125,7 +1125,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in the U.S.";
 			}
 
-			if ((double) this.oProgress >= 75.0 && (double) this.oProgress < 90.0 && this.display2 < 1) {
+			if (this.oProgress >= 75.0 && this.oProgress < 90.0 && this.display2 < 1) {
 				PlayerPrefs.SetInt("tNum5", 1);
 				PlayerPrefs.SetInt("Display2", 1);
 				this.unLockedTOffset = 0;
@@ -1134,7 +1134,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in the U.S.";
 			}
 
-			if ((double) this.oProgress >= 90.0 && (double) this.oProgress < 105.0 && this.display3 < 1) {
+			if (this.oProgress >= 90.0 && this.oProgress < 105.0 && this.display3 < 1) {
 				PlayerPrefs.SetInt("tNum9", 1);
 				PlayerPrefs.SetInt("Display3", 1);
 				this.unLockedTOffset = 0;
@@ -1143,7 +1143,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Mexico";
 			}
 
-			if ((double) this.oProgress >= 105.0 && (double) this.oProgress < 120.0 && this.display4 < 1) {
+			if (this.oProgress >= 105.0 && this.oProgress < 120.0 && this.display4 < 1) {
 				PlayerPrefs.SetInt("tNum12", 1);
 				PlayerPrefs.SetInt("Display4", 1);
 				this.unLockedTOffset = 0;
@@ -1152,7 +1152,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Canada";
 			}
 
-			if ((double) this.oProgress >= 120.0 && (double) this.oProgress < 135.0 && this.display5 < 1) {
+			if (this.oProgress >= 120.0 && this.oProgress < 135.0 && this.display5 < 1) {
 				PlayerPrefs.SetInt("brazil", 1);
 				PlayerPrefs.SetInt("tNum14", 1);
 				PlayerPrefs.SetInt("Display5", 1);
@@ -1164,7 +1164,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Brazil";
 			}
 
-			if ((double) this.oProgress >= 135.0 && (double) this.oProgress < 150.0 && this.display6 < 1) {
+			if (this.oProgress >= 135.0 && this.oProgress < 150.0 && this.display6 < 1) {
 				PlayerPrefs.SetInt("tNum15", 1);
 				PlayerPrefs.SetInt("Display6", 1);
 				this.unLockedTOffset = 0;
@@ -1173,7 +1173,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Brazil";
 			}
 
-			if ((double) this.oProgress >= 150.0 && (double) this.oProgress < 165.0 && this.display7 < 1) {
+			if (this.oProgress >= 150.0 && this.oProgress < 165.0 && this.display7 < 1) {
 				PlayerPrefs.SetInt("tNum16", 1);
 				PlayerPrefs.SetInt("chile", 1);
 				PlayerPrefs.SetInt("Display7", 1);
@@ -1183,7 +1183,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Chile";
 			}
 
-			if ((double) this.oProgress >= 165.0 && (double) this.oProgress < 180.0 && this.display8 < 1) {
+			if (this.oProgress >= 165.0 && this.oProgress < 180.0 && this.display8 < 1) {
 				PlayerPrefs.SetInt("tNum17", 1);
 				PlayerPrefs.SetInt("uk", 1);
 				PlayerPrefs.SetInt("cRegion", 1);
@@ -1197,7 +1197,7 @@ public class Results : MonoBehaviour {
 			// The Pro level-up window (192 up to 386) overlaps the track windows around it. It is
 			// checked on its own, so it can fire in the same race as a track unlock. The flag
 			// "Pro" makes it a one-time event.
-			if ((double) this.oProgress >= 192.0 && (double) this.oProgress < 386.0 && this.proLevel < 1) {
+			if (this.oProgress >= 192.0 && this.oProgress < 386.0 && this.proLevel < 1) {
 				PlayerPrefs.SetInt("Pro", 1);
 				// A levelX of -323 moves the level text from off-screen (900) into view.
 				this.levelX = -323;
@@ -1205,7 +1205,7 @@ public class Results : MonoBehaviour {
 				this.AddLevelUp();
 			}
 
-			if ((double) this.oProgress >= 180.0 && (double) this.oProgress < 196.0 && this.display31 < 1) {
+			if (this.oProgress >= 180.0 && this.oProgress < 196.0 && this.display31 < 1) {
 				PlayerPrefs.SetInt("tNum18", 1);
 				PlayerPrefs.SetInt("Display31", 1);
 				this.unLockedTOffset = 0;
@@ -1214,7 +1214,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a track in the U.K.";
 			}
 
-			if ((double) this.oProgress >= 196.0 && (double) this.oProgress < 212.0 && this.display9 < 1) {
+			if (this.oProgress >= 196.0 && this.oProgress < 212.0 && this.display9 < 1) {
 				PlayerPrefs.SetInt("tNum21", 1);
 				PlayerPrefs.SetInt("france", 1);
 				PlayerPrefs.SetInt("Display9", 1);
@@ -1224,7 +1224,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in France";
 			}
 
-			if ((double) this.oProgress >= 212.0 && (double) this.oProgress < 228.0 && this.display10 < 1) {
+			if (this.oProgress >= 212.0 && this.oProgress < 228.0 && this.display10 < 1) {
 				PlayerPrefs.SetInt("tNum23", 1);
 				PlayerPrefs.SetInt("italy", 1);
 				PlayerPrefs.SetInt("Display10", 1);
@@ -1236,7 +1236,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Italy";
 			}
 
-			if ((double) this.oProgress >= 228.0 && (double) this.oProgress < 244.0 && this.display11 < 1) {
+			if (this.oProgress >= 228.0 && this.oProgress < 244.0 && this.display11 < 1) {
 				PlayerPrefs.SetInt("tNum25", 1);
 				PlayerPrefs.SetInt("germany", 1);
 				PlayerPrefs.SetInt("Display11", 1);
@@ -1246,7 +1246,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Germany";
 			}
 
-			if ((double) this.oProgress >= 244.0 && (double) this.oProgress < 260.0 && this.display12 < 1) {
+			if (this.oProgress >= 244.0 && this.oProgress < 260.0 && this.display12 < 1) {
 				PlayerPrefs.SetInt("tNum27", 1);
 				PlayerPrefs.SetInt("china", 1);
 				PlayerPrefs.SetInt("eRegion", 1);
@@ -1257,7 +1257,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked the Eastern Division";
 			}
 
-			if ((double) this.oProgress >= 260.0 && (double) this.oProgress < 276.0 && this.display13 < 1) {
+			if (this.oProgress >= 260.0 && this.oProgress < 276.0 && this.display13 < 1) {
 				PlayerPrefs.SetInt("tNum28", 1);
 				PlayerPrefs.SetInt("Display13", 1);
 				this.unLockedTOffset = 0;
@@ -1268,7 +1268,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in China";
 			}
 
-			if ((double) this.oProgress >= 276.0 && (double) this.oProgress < 292.0 && this.display14 < 1) {
+			if (this.oProgress >= 276.0 && this.oProgress < 292.0 && this.display14 < 1) {
 				PlayerPrefs.SetInt("tNum30", 1);
 				PlayerPrefs.SetInt("japan", 1);
 				PlayerPrefs.SetInt("Display14", 1);
@@ -1278,7 +1278,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Japan";
 			}
 
-			if ((double) this.oProgress >= 292.0 && (double) this.oProgress < 308.0 && this.display15 < 1) {
+			if (this.oProgress >= 292.0 && this.oProgress < 308.0 && this.display15 < 1) {
 				PlayerPrefs.SetInt("tNum31", 1);
 				PlayerPrefs.SetInt("Display15", 1);
 				this.unLockedTOffset = 0;
@@ -1287,7 +1287,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Japan";
 			}
 
-			if ((double) this.oProgress >= 308.0 && (double) this.oProgress < 324.0 && this.display16 < 1) {
+			if (this.oProgress >= 308.0 && this.oProgress < 324.0 && this.display16 < 1) {
 				PlayerPrefs.SetInt("tNum32", 1);
 				PlayerPrefs.SetInt("austrailia", 1);
 				PlayerPrefs.SetInt("Display16", 1);
@@ -1297,7 +1297,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Australia";
 			}
 
-			if ((double) this.oProgress >= 324.0 && (double) this.oProgress < 342.0 && this.display17 < 1) {
+			if (this.oProgress >= 324.0 && this.oProgress < 342.0 && this.display17 < 1) {
 				PlayerPrefs.SetInt("tNum19", 1);
 				PlayerPrefs.SetInt("Display17", 1);
 				this.unLockedTOffset = 0;
@@ -1308,7 +1308,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in the U.K.";
 			}
 
-			if ((double) this.oProgress >= 342.0 && (double) this.oProgress < 372.0 && this.display18 < 1) {
+			if (this.oProgress >= 342.0 && this.oProgress < 372.0 && this.display18 < 1) {
 				PlayerPrefs.SetInt("tNum20", 1);
 				PlayerPrefs.SetInt("Display18", 1);
 				this.unLockedTOffset = 0;
@@ -1317,7 +1317,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in the U.K.";
 			}
 
-			if ((double) this.oProgress >= 372.0 && (double) this.oProgress < 386.0 && this.display19 < 1) {
+			if (this.oProgress >= 372.0 && this.oProgress < 386.0 && this.display19 < 1) {
 				PlayerPrefs.SetInt("tNum22", 1);
 				PlayerPrefs.SetInt("Display19", 1);
 				this.unLockedTOffset = 0;
@@ -1328,14 +1328,14 @@ public class Results : MonoBehaviour {
 
 			// The Super window overlaps the 386–404 track window and later ones. It is one-time
 			// through "Super" and pays 2000 through AddLevelUp2.
-			if ((double) this.oProgress >= 386.0 && (double) this.oProgress < 580.0 && this.superLevel < 1) {
+			if (this.oProgress >= 386.0 && this.oProgress < 580.0 && this.superLevel < 1) {
 				PlayerPrefs.SetInt("Super", 1);
 				this.levelX = -323;
 				this.levelText = "You are now a Super Racer.  Here's an extra 2000 pts!";
 				this.AddLevelUp2();
 			}
 
-			if ((double) this.oProgress >= 386.0 && (double) this.oProgress < 404.0 && this.display20 < 1) {
+			if (this.oProgress >= 386.0 && this.oProgress < 404.0 && this.display20 < 1) {
 				PlayerPrefs.SetInt("tNum24", 1);
 				PlayerPrefs.SetInt("Display20", 1);
 				this.unLockedTOffset = 0;
@@ -1346,7 +1346,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Italy";
 			}
 
-			if ((double) this.oProgress >= 404.0 && (double) this.oProgress < 422.0 && this.display21 < 1) {
+			if (this.oProgress >= 404.0 && this.oProgress < 422.0 && this.display21 < 1) {
 				PlayerPrefs.SetInt("tNum26", 1);
 				PlayerPrefs.SetInt("Display21", 1);
 				this.unLockedTOffset = 0;
@@ -1355,7 +1355,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Germany";
 			}
 
-			if ((double) this.oProgress >= 422.0 && (double) this.oProgress < 440.0 && this.display22 < 1) {
+			if (this.oProgress >= 422.0 && this.oProgress < 440.0 && this.display22 < 1) {
 				PlayerPrefs.SetInt("tNum29", 1);
 				PlayerPrefs.SetInt("Display22", 1);
 				this.unLockedTOffset = 0;
@@ -1364,7 +1364,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in France";
 			}
 
-			if ((double) this.oProgress >= 440.0 && (double) this.oProgress < 458.0 && this.display23 < 1) {
+			if (this.oProgress >= 440.0 && this.oProgress < 458.0 && this.display23 < 1) {
 				PlayerPrefs.SetInt("tNum33", 1);
 				PlayerPrefs.SetInt("Display23", 1);
 				this.unLockedTOffset = 0;
@@ -1375,7 +1375,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Australia";
 			}
 
-			if ((double) this.oProgress >= 458.0 && (double) this.oProgress < 475.0 && this.display24 < 1) {
+			if (this.oProgress >= 458.0 && this.oProgress < 475.0 && this.display24 < 1) {
 				PlayerPrefs.SetInt("tNum34", 1);
 				PlayerPrefs.SetInt("Display24", 1);
 				this.unLockedTOffset = 0;
@@ -1384,7 +1384,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Australia";
 			}
 
-			if ((double) this.oProgress >= 475.0 && (double) this.oProgress < 495.0 && this.display25 < 1) {
+			if (this.oProgress >= 475.0 && this.oProgress < 495.0 && this.display25 < 1) {
 				PlayerPrefs.SetInt("tNum10", 1);
 				PlayerPrefs.SetInt("Display25", 1);
 				this.unLockedTOffset = 0;
@@ -1393,7 +1393,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Mexico";
 			}
 
-			if ((double) this.oProgress >= 495.0 && (double) this.oProgress < 525.0 && this.display26 < 1) {
+			if (this.oProgress >= 495.0 && this.oProgress < 525.0 && this.display26 < 1) {
 				PlayerPrefs.SetInt("tNum13", 1);
 				PlayerPrefs.SetInt("Display26", 1);
 				this.unLockedTOffset = 0;
@@ -1402,7 +1402,7 @@ public class Results : MonoBehaviour {
 				this.unlockedName = "You've unlocked a new track in Canada";
 			}
 
-			if ((double) this.oProgress >= 525.0 && (double) this.oProgress < 560.0 && this.display27 < 1) {
+			if (this.oProgress >= 525.0 && this.oProgress < 560.0 && this.display27 < 1) {
 				PlayerPrefs.SetInt("tNum7", 1);
 				PlayerPrefs.SetInt("Display27", 1);
 				this.unLockedTOffset = 0;
@@ -1415,7 +1415,7 @@ public class Results : MonoBehaviour {
 
 			// The last tier has no upper bound. Any progress of 560 or more qualifies, once,
 			// through Display28.
-			if ((double) this.oProgress >= 560.0 && this.display28 < 1) {
+			if (this.oProgress >= 560.0 && this.display28 < 1) {
 				PlayerPrefs.SetInt("tNum6", 1);
 				PlayerPrefs.SetInt("Display28", 1);
 				this.unLockedTOffset = 0;
@@ -1468,78 +1468,78 @@ public class Results : MonoBehaviour {
 		// Each box is drawn twice, first with newSkin2 and then with the default skin. The two
 		// layers stack.
 		GUI.skin = this.newSkin2;
-		GUI.Box(new Rect((float) Screen.width * 0.5f + -318f,
-			(float) checked(Screen.height + -381), 415f, 175f), string.Empty);
+		GUI.Box(new Rect(Screen.width * 0.5f + -318f,
+			checked(Screen.height + -381), 415f, 175f), string.Empty);
 		// Shifted by rX, so this box stays off-screen until every token is collected.
-		GUI.Box(new Rect((float) Screen.width * 0.5f + -318f + (float) this.rX,
-			(float) checked(Screen.height + -177), 635f, 83f), string.Empty);
+		GUI.Box(new Rect(Screen.width * 0.5f + -318f + this.rX,
+			checked(Screen.height + -177), 635f, 83f), string.Empty);
 		GUI.skin = null;
-		GUI.Box(new Rect((float) Screen.width * 0.5f + -318f,
-			(float) checked(Screen.height + -381), 415f, 175f), string.Empty);
-		GUI.Box(new Rect((float) Screen.width * 0.5f + -318f,
-			(float) checked(Screen.height + -249), 415f, 6f), string.Empty);
-		GUI.Box(new Rect((float) Screen.width * 0.5f + -318f + (float) this.rX,
-			(float) checked(Screen.height + -177), 635f, 83f), string.Empty);
-		GUI.Label(new Rect((float) checked(36 + this.rX), 321f, 575f, 80f),
+		GUI.Box(new Rect(Screen.width * 0.5f + -318f,
+			checked(Screen.height + -381), 415f, 175f), string.Empty);
+		GUI.Box(new Rect(Screen.width * 0.5f + -318f,
+			checked(Screen.height + -249), 415f, 6f), string.Empty);
+		GUI.Box(new Rect(Screen.width * 0.5f + -318f + this.rX,
+			checked(Screen.height + -177), 635f, 83f), string.Empty);
+		GUI.Label(new Rect(checked(36 + this.rX), 321f, 575f, 80f),
 			"Congratulations, you've collected every token!  Now try it again, but keep your bike upgrades.",
 			this.congratsStyle);
 		// The same title is drawn twice, 2 pixels apart, with two styles. The first call gives a
 		// drop shadow under the second.
-		GUI.Label(new Rect(2f, 2f, (float) Screen.width, 80f), "Race Results", this.TextStyle2);
-		GUI.Label(new Rect(0f, 0f, (float) Screen.width, 80f), "Race Results", this.TextStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -214f,
-			(float) checked(Screen.height + -425), (float) Screen.width, 80f), "Track :", this.trackStyle);
+		GUI.Label(new Rect(2f, 2f, Screen.width, 80f), "Race Results", this.TextStyle2);
+		GUI.Label(new Rect(0f, 0f, Screen.width, 80f), "Race Results", this.TextStyle);
+		GUI.Label(new Rect(Screen.width * 0.5f + -214f,
+			checked(Screen.height + -425), Screen.width, 80f), "Track :", this.trackStyle);
 		GUI.Label(
-			new Rect((float) Screen.width * 0.5f + -27f,
-				(float) checked(Screen.height + -425), (float) Screen.width, 80f), this.trackName,
+			new Rect(Screen.width * 0.5f + -27f,
+				checked(Screen.height + -425), Screen.width, 80f), this.trackName,
 			this.tracknameStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -700f,
-			(float) checked(Screen.height + -370), (float) Screen.width, 80f), "Points Collected :",
+		GUI.Label(new Rect(Screen.width * 0.5f + -700f,
+			checked(Screen.height + -370), Screen.width, 80f), "Points Collected :",
 			this.resultStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -600f,
-			(float) checked(Screen.height + -370), (float) Screen.width, 80f),
+		GUI.Label(new Rect(Screen.width * 0.5f + -600f,
+			checked(Screen.height + -370), Screen.width, 80f),
 			this.ptsCollected.ToString(), this.resultNumStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -700f,
-			(float) checked(Screen.height + -340), (float) Screen.width, 80f), "Survival Bonus :",
+		GUI.Label(new Rect(Screen.width * 0.5f + -700f,
+			checked(Screen.height + -340), Screen.width, 80f), "Survival Bonus :",
 			this.resultStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -600f,
-			(float) checked(Screen.height + -340), (float) Screen.width, 80f),
+		GUI.Label(new Rect(Screen.width * 0.5f + -600f,
+			checked(Screen.height + -340), Screen.width, 80f),
 			this.bSurvive.ToString(), this.resultNumStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -700f,
-			(float) checked(Screen.height + -310), (float) Screen.width, 80f), this.timeDead,
+		GUI.Label(new Rect(Screen.width * 0.5f + -700f,
+			checked(Screen.height + -310), Screen.width, 80f), this.timeDead,
 			this.resultStyle);
 		// neg is "- " only after a death, so the row reads as a penalty while timeB counts down.
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -600f,
-			(float) checked(Screen.height + -310), (float) Screen.width, 80f),
+		GUI.Label(new Rect(Screen.width * 0.5f + -600f,
+			checked(Screen.height + -310), Screen.width, 80f),
 			RuntimeServices.op_Addition(this.neg, this.timeB.ToString()), this.resultNumStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -700f,
-			(float) checked(Screen.height + -280), (float) Screen.width, 80f),
+		GUI.Label(new Rect(Screen.width * 0.5f + -700f,
+			checked(Screen.height + -280), Screen.width, 80f),
 			RuntimeServices.op_Addition(RuntimeServices.op_Addition(
 				RuntimeServices.op_Addition(RuntimeServices.op_Addition("Token Bonus ", this.tokenCollected),
 					"/"), this.tokenTotal), " :"), this.resultStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -600f,
-			(float) checked(Screen.height + -280), (float) Screen.width, 80f), this.tokenB.ToString(),
+		GUI.Label(new Rect(Screen.width * 0.5f + -600f,
+			checked(Screen.height + -280), Screen.width, 80f), this.tokenB.ToString(),
 			this.resultNumStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -261f,
-			(float) checked(Screen.height + -237), (float) Screen.width, 80f), "Total Points :",
+		GUI.Label(new Rect(Screen.width * 0.5f + -261f,
+			checked(Screen.height + -237), Screen.width, 80f), "Total Points :",
 			this.tpointsStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -600f,
-			(float) checked(Screen.height + -237), (float) Screen.width, 80f),
+		GUI.Label(new Rect(Screen.width * 0.5f + -600f,
+			checked(Screen.height + -237), Screen.width, 80f),
 			this.upgradePoints.ToString(), this.resultNumStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -324f + (float) this.unLockedTOffset,
-			(float) checked(Screen.height + -184), 484f, 80f), this.unlockedName, this.tpointsStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + -324f + (float) this.unLockedWOffset,
-				(float) checked(Screen.height + -99), (float) Screen.width, 80f), "You've unlocked a new Weapon!",
+		GUI.Label(new Rect(Screen.width * 0.5f + -324f + this.unLockedTOffset,
+			checked(Screen.height + -184), 484f, 80f), this.unlockedName, this.tpointsStyle);
+		GUI.Label(new Rect(Screen.width * 0.5f + -324f + this.unLockedWOffset,
+				checked(Screen.height + -99), Screen.width, 80f), "You've unlocked a new Weapon!",
 			this.tpointsStyle);
-		GUI.Label(new Rect((float) Screen.width * 0.5f + (float) this.levelX,
-			(float) checked(Screen.height + this.levelY), 484f, 80f), this.levelText, this.tpointsStyle);
+		GUI.Label(new Rect(Screen.width * 0.5f + this.levelX,
+			checked(Screen.height + this.levelY), 484f, 80f), this.levelText, this.tpointsStyle);
 		GUI.skin = this.newSkin;
 		// Continue works in two passes. The click only sets continuePressed. The next OnGUI call
 		// draws the button again so it does not vanish, runs any pending reset, plays the sound
 		// and loads track selection. The flag is cleared first, so the load is triggered once.
 		if (this.continuePressed) {
-			GUI.Button(new Rect((float) Screen.width * 0.5f + 173f + (float) this.continueOffset,
-				(float) checked(Screen.height + -36), 153f, 80f), "Continue");
+			GUI.Button(new Rect(Screen.width * 0.5f + 173f + this.continueOffset,
+				checked(Screen.height + -36), 153f, 80f), "Continue");
 			this.continuePressed = false;
 			// The token reset runs only here, after the score has been reported, and only once,
 			// because the flag is cleared before the call.
@@ -1551,8 +1551,8 @@ public class Results : MonoBehaviour {
 			this.assetHolder.audio.Play();
 			Application.LoadLevel("TrackSelect");
 		}
-		else if (GUI.Button(new Rect((float) Screen.width * 0.5f + 173f + (float) this.continueOffset,
-			         (float) checked(Screen.height + -36), 153f, 80f), "Continue")) {
+		else if (GUI.Button(new Rect(Screen.width * 0.5f + 173f + this.continueOffset,
+			         checked(Screen.height + -36), 153f, 80f), "Continue")) {
 			this.continuePressed = true;
 		}
 	}

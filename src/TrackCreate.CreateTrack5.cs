@@ -44,12 +44,12 @@ public partial class TrackCreate : MonoBehaviour
             // The ball hazards are renamed with a course number and an index, such as T21ballB1
             // and T21ballB2. This gives each instance a distinct name instead of the default clone
             // name. Keep the indices distinct within a course when you add more.
-            if (obsticles){var bug00 = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug00.name = "T21ballB1";} //BALLS   
+            if (obsticles){var balls = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
+            balls.name = "T21ballB1";} //BALLS   
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug01 = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug01.name = "T21ballB2";} // BALLS
+            if (obsticles){var balls = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
+            balls.name = "T21ballB2";} // BALLS
             NextPointMove("Ustraight1200");
             Instantiate(UpU01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);} // WALLS
@@ -70,11 +70,11 @@ public partial class TrackCreate : MonoBehaviour
             // On this straight, the wall sits at the piece origin and the mines are pushed back
             // along the piece.
             if (obsticles){Instantiate(UWallMid,  nextPoint.transform.position, nextPoint.transform.rotation);// WALLS
-            var bug1 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);
+            var mines = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);
             // Translate uses the object's local space by default. So -180 on z moves the mines
             // backward along the track direction of this piece, whatever way the piece faces in
             // the world.
-            bug1.transform.Translate(0, 0, -180);} // MINES
+            mines.transform.Translate(0, 0, -180);} // MINES
             NextPointMove("Ustraight1200");
             Instantiate(DnU01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(UMinesSides,  nextPoint.transform.position, nextPoint.transform.rotation);} //MINES
@@ -89,14 +89,14 @@ public partial class TrackCreate : MonoBehaviour
             // The slow zones form two rows, at -180 and -270 along local z. Each row has a Sides
             // prefab and a Mid prefab at the same offset, so together they span the track width at
             // that distance.
-            if (obsticles){var bug2 = Instantiate(USlowSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug2.transform.Translate(0, 0, -180);
-            var bug3 = Instantiate(USlowMid,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug3.transform.Translate(0, 0, -180);
-            var bug4 = Instantiate(USlowSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug4.transform.Translate(0, 0, -270);
-            var bug5 = Instantiate(USlowMid,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug5.transform.Translate(0, 0, -270);} // SLOW
+            if (obsticles){var slow1 = Instantiate(USlowSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slow1.transform.Translate(0, 0, -180);
+            var slow2 = Instantiate(USlowMid,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slow2.transform.Translate(0, 0, -180);
+            var slow3 = Instantiate(USlowSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slow3.transform.Translate(0, 0, -270);
+            var slow4 = Instantiate(USlowMid,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slow4.transform.Translate(0, 0, -270);} // SLOW
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Ustraight1200");
@@ -108,17 +108,17 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Lu90_1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug41 = Instantiate(ULasers,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug41.name = "T21laser1";} // LASER
+            if (obsticles){var lasers = Instantiate(ULasers,  nextPoint.transform.position, nextPoint.transform.rotation);
+            lasers.name = "T21laser1";} // LASER
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);}// WALL
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug42 = Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            if (obsticles){var wall = Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
             // Rotating 180 degrees about local y turns the wall prefab to face back along the
             // track. No translation is applied, so it stays at the corner's origin.
-            bug42.transform.Rotate(0, 180, 0);}// WALL
+            wall.transform.Rotate(0, 180, 0);}// WALL
             NextPointMove("Lu90_1200");
             Instantiate(Lu90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Lu90_600");
@@ -148,18 +148,18 @@ public partial class TrackCreate : MonoBehaviour
             // Both ramps are always placed, whatever the obsticles setting. Their offsets are
             // (50,0,0) and (-50,0,-60), which puts one on each side of the wide piece's centre
             // line, staggered by 60 along local z.
-            var bug6 = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug6.transform.Translate(50,0,0);
-            var bug7 = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug7.transform.Translate(-50,0,-60);
+            var ramp1 = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
+            ramp1.transform.Translate(50,0,0);
+            var ramp2 = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
+            ramp2.transform.Translate(-50,0,-60);
             NextPointMove("Wide1200");
             Instantiate(Wide600, nextPoint.transform.position, nextPoint.transform.rotation);
             // Thin walls at x = -50 and x = 50 mirror each other across the centre of the Wide600
             // piece.
-            if (obsticles){var bug8 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug8.transform.Translate(-50,0,0);
-            var bug9 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug9.transform.Translate(50,0,0);}//WALLS
+            if (obsticles){var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall1.transform.Translate(-50,0,0);
+            var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall2.transform.Translate(50,0,0);}//WALLS
             NextPointMove("Wide600");
             Instantiate(ConnectFlatToU, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("ConnectFlatToU");
@@ -178,10 +178,10 @@ public partial class TrackCreate : MonoBehaviour
             // The first mine sits at the piece origin. The other two sit 180 back, at x = -19 and
             // x = 19, so three mines form a triangle pattern across the thin track.
             if (obsticles){Instantiate(ThinMine01,  nextPoint.transform.position, nextPoint.transform.rotation); //Mines
-            var bug10 = Instantiate(ThinMine01,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug10.transform.Translate(-19,0,-180);
-            var bug11 = Instantiate(ThinMine01,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug11.transform.Translate(19,0,-180);} // Mines
+            var mines1 = Instantiate(ThinMine01,  nextPoint.transform.position, nextPoint.transform.rotation);
+            mines1.transform.Translate(-19,0,-180);
+            var mines2 = Instantiate(ThinMine01,  nextPoint.transform.position, nextPoint.transform.rotation);
+            mines2.transform.Translate(19,0,-180);} // Mines
             NextPointMove("Thin1200");
             Instantiate(ThinUp01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(ThinMineUp,  nextPoint.transform.position, nextPoint.transform.rotation);} //MINES
@@ -193,23 +193,23 @@ public partial class TrackCreate : MonoBehaviour
             // axes, and the -35 degree yaw then turns the wall about its own new position.
             // Swapping the two calls would apply the offset along the already-rotated axes and
             // move the wall elsewhere on the corner.
-            if (obsticles){var bug12 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug12.transform.Translate(70,0,-180);
-            bug12.transform.Rotate(0,-35,0);
+            if (obsticles){var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall1.transform.Translate(70,0,-180);
+            wall1.transform.Rotate(0,-35,0);
             // This is the second angled wall on the same corner. It sits 30 closer to the centre
             // in x and 24 further back in z than the first one, with the same -35 degree yaw.
-            var bug13 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug13.transform.Translate(40,0,-204);
-            bug13.transform.Rotate(0,-35,0);} // Walls
+            var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall2.transform.Translate(40,0,-204);
+            wall2.transform.Rotate(0,-35,0);} // Walls
             NextPointMove("Thin90_L");
             Instantiate(Thin1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // This makes three walls on one straight. One sits at the origin, and the other two
             // sit 180 back at x = -17.8 and x = 17.8, leaving gaps between them.
             if (obsticles){Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation); // Walls
-            var bug14 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug14.transform.Translate(-17.8f,0,-180);
-            var bug15 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug15.transform.Translate(17.8f,0,-180);} // walls
+            var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall1.transform.Translate(-17.8f,0,-180);
+            var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall2.transform.Translate(17.8f,0,-180);} // walls
             NextPointMove("Thin1200");
             // The thin section widens first and then becomes a pipe. Both connectors must come in
             // this order, because ConnectFlatToPipe starts from a wide flat end.
@@ -223,8 +223,8 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Rpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
             // Each rotating hole gets its own name, T22rHole1 to T22rHole4, in the order they
             // appear along the course.
-            if (obsticles){var bug16 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug16.name = "T22rHole1";} // holes
+            if (obsticles){var rotHole = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole.name = "T22rHole1";} // holes
             NextPointMove("Rpipe180");
             Instantiate(UpPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("UpPipe01");
@@ -242,45 +242,45 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Rpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Rpipe90_600");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug17 = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug17.transform.Rotate(0,180,0);}  // Wall
+            if (obsticles){var wall = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Rotate(0,180,0);}  // Wall
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug18 = Instantiate(Slammer,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug18.name = "T22slam1";} // Slam
+            if (obsticles){var slam = Instantiate(Slammer,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slam.name = "T22slam1";} // Slam
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug19 = Instantiate(pipeBalls,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug19.name = "T22ballB1";} // balls
+            if (obsticles){var balls = Instantiate(pipeBalls,  nextPoint.transform.position, nextPoint.transform.rotation);
+            balls.name = "T22ballB1";} // balls
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug20 = Instantiate(PipeLasers,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug20.name = "T22laser1";} //Laser
+            if (obsticles){var lasers = Instantiate(PipeLasers,  nextPoint.transform.position, nextPoint.transform.rotation);
+            lasers.name = "T22laser1";} //Laser
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe270, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug21 = Instantiate(gunnTurrent,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug21.name = "T22Gun1";}//Gun
+            if (obsticles){var turret = Instantiate(gunnTurrent,  nextPoint.transform.position, nextPoint.transform.rotation);
+            turret.name = "T22Gun1";}//Gun
             NextPointMove("Rpipe270");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug22 = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug22.transform.Rotate(0,180,0);}//Wall
+            if (obsticles){var wall = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Rotate(0,180,0);}//Wall
             NextPointMove("StraightPipe1200");
             Instantiate(DnPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(PipeWallMid,  nextPoint.transform.position, nextPoint.transform.rotation);}//Wall
             NextPointMove("DnPipe01");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug23 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation); // Roth Holes
-            bug23.name = "T22rHole2";} // Roth Holes
+            if (obsticles){var rotHole = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation); // Roth Holes
+            rotHole.name = "T22rHole2";} // Roth Holes
             NextPointMove("DnPipe02");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug24 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation); // Roth Holes
-            bug24.name = "T22rHole3";
+            if (obsticles){var rotHole1 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation); // Roth Holes
+            rotHole1.name = "T22rHole3";
             // The second hole on this straight sits 180 back along local z and is turned 180
             // degrees. It faces the opposite way to T22rHole3, which sits at the piece origin.
-            var bug25 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug25.transform.Translate(0,0,-180);
-            bug25.transform.Rotate(0,180,0);
-            bug25.name = "T22rHole4";} // Roth Holes
+            var rotHole2 = Instantiate(RotHole,  nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole2.transform.Translate(0,0,-180);
+            rotHole2.transform.Rotate(0,180,0);
+            rotHole2.name = "T22rHole4";} // Roth Holes
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe270, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Rpipe270");
@@ -297,16 +297,16 @@ public partial class TrackCreate : MonoBehaviour
             NextPointMove("ConnectWideToThin600");
             Instantiate(Thin600, nextPoint.transform.position, nextPoint.transform.rotation);
             // A single wall sits at x = 17.8, which leaves the opposite side of the Thin600 open.
-            if (obsticles){var bug26 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug26.transform.Translate(17.8f,0,0);} // Wall
+            if (obsticles){var wall = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Translate(17.8f,0,0);} // Wall
             NextPointMove("Thin600");
             Instantiate(Thin90_L, nextPoint.transform.position, nextPoint.transform.rotation);
             // The two walls on this corner sit at x = -17.8 and x = 2.4. They are not symmetric,
             // so the gap is placed off-centre.
-            if (obsticles){var bug27a = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation); // Wall
-            bug27a.transform.Translate(-17.8f,0,0);
-            var bug27 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug27.transform.Translate(2.4f,0,0);} // Wall
+            if (obsticles){var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation); // Wall
+            wall1.transform.Translate(-17.8f,0,0);
+            var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall2.transform.Translate(2.4f,0,0);} // Wall
             NextPointMove("Thin90_L");
         }
         
@@ -323,8 +323,8 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Wide1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // The moving wall is renamed to give the instance a distinct name, in the same way as
             // the other animated hazards.
-            if (obsticles){var bug28 = Instantiate(MovingWall,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug28.name = "T23MoveWall2";//Walls
+            if (obsticles){var movingWall = Instantiate(MovingWall,  nextPoint.transform.position, nextPoint.transform.rotation);
+            movingWall.name = "T23MoveWall2";//Walls
             }
             NextPointMove("Wide1200");
             Instantiate(ConnectFlatToU, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -338,23 +338,23 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // The wall is moved back 180 along the piece first and then turned to face backward.
             // Translate happens before Rotate, so the offset follows the unrotated piece axes.
-            if (obsticles){var bug29 = Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug29.transform.Translate(0,0,-180);
-            bug29.transform.Rotate(0,180,0);}//WALL
+            if (obsticles){var wall = Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Translate(0,0,-180);
+            wall.transform.Rotate(0,180,0);}//WALL
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // Ramp02 shares this piece's pose and does not depend on obsticles.
             Instantiate(Ramp02, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug30 = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug30.name = "T23ballB1";} // balls
+            if (obsticles){var balls = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
+            balls.name = "T23ballB1";} // balls
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // Two ball groups on consecutive straights, with the second straight also holding side
             // walls. All three are placed only when obsticles is true.
-            if (obsticles){var bug31 = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug31.name = "T23ballB2";// balls
+            if (obsticles){var balls = Instantiate(Uballs,  nextPoint.transform.position, nextPoint.transform.rotation);
+            balls.name = "T23ballB2";// balls
             Instantiate(UWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);}// WALL
             NextPointMove("Ustraight1200");
             Instantiate(DnU01, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -365,16 +365,16 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(UpU01, nextPoint.transform.position, nextPoint.transform.rotation);
             // Three Slammer2 instances on consecutive pieces, named T23slamB1 to T23slamB3 in
             // course order.
-            if (obsticles){var bug32 = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug32.name = "T23slamB1";}//Slam
+            if (obsticles){var slam = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slam.name = "T23slamB1";}//Slam
             NextPointMove("UpU01");
             Instantiate(UpU02, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug33 = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug33.name = "T23slamB2";} //slam
+            if (obsticles){var slam = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slam.name = "T23slamB2";} //slam
             NextPointMove("UpU02");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug34 = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug34.name = "T23slamB3";}//Slam
+            if (obsticles){var slam = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slam.name = "T23slamB3";}//Slam
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Lu90_1200");
@@ -389,8 +389,8 @@ public partial class TrackCreate : MonoBehaviour
             if (obsticles){Instantiate(PipeWallMid,  nextPoint.transform.position, nextPoint.transform.rotation);} // WALL
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug35 = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug35.transform.Rotate(0,180,0);} // WALL
+            if (obsticles){var wall = Instantiate(PipeWallSides,  nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Rotate(0,180,0);} // WALL
             NextPointMove("Rpipe180");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("StraightPipe1200");
@@ -435,8 +435,8 @@ public partial class TrackCreate : MonoBehaviour
             // ThinSlow02 sits at the piece origin and ThinSlow01 sits 180 back, so the two slow
             // zones cover both halves of the straight.
             if (obsticles){Instantiate(ThinSlow02,  nextPoint.transform.position, nextPoint.transform.rotation);//SLOW
-            var bug34 = Instantiate(ThinSlow01,  nextPoint.transform.position, nextPoint.transform.rotation);
-            bug34.transform.Translate(0,0,-180);} //SLOW
+            var slow = Instantiate(ThinSlow01,  nextPoint.transform.position, nextPoint.transform.rotation);
+            slow.transform.Translate(0,0,-180);} //SLOW
             NextPointMove("Thin1200");
             Instantiate(ThinDn01, nextPoint.transform.position, nextPoint.transform.rotation);//WALL
             if (obsticles){Instantiate(ThinWallDn,  nextPoint.transform.position, nextPoint.transform.rotation);}//WALL
@@ -445,29 +445,29 @@ public partial class TrackCreate : MonoBehaviour
             NextPointMove("ThinDn02");
             Instantiate(Thin90_L, nextPoint.transform.position, nextPoint.transform.rotation);//WALL
             // Walls at x = -17.8 and x = 17.8 mirror each other on this corner.
-            if (obsticles){var bug35 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
-            bug35.transform.Translate(-17.8f,0,0);//WALL
-            var bug36 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
-            bug36.transform.Translate(17.8f,0,0);} //WALL
+            if (obsticles){var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
+            wall1.transform.Translate(-17.8f,0,0);//WALL
+            var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
+            wall2.transform.Translate(17.8f,0,0);} //WALL
             NextPointMove("Thin90_L");
             Instantiate(ConnectThinToWide1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // These walls go at the pose of the connector piece, at x = -2.4 and x = 17.8. That
             // mirrors the 2.4 and -17.8 layout used on the corner in course 22.
-            if (obsticles){var bug37 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
-                bug37.transform.Translate(-2.4f,0,0);//WALL
-                var bug38 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
-                bug38.transform.Translate(17.8f,0,0);}//WALL
+            if (obsticles){var wall1 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
+                wall1.transform.Translate(-2.4f,0,0);//WALL
+                var wall2 = Instantiate(ThinWall,  nextPoint.transform.position, nextPoint.transform.rotation);//WALL
+                wall2.transform.Translate(17.8f,0,0);}//WALL
             NextPointMove("ConnectThinToWide1200");
             Instantiate(ConnectFlatToU, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("ConnectFlatToU");
             trackMat = "Metal"; // ss first u
             Instantiate(Lu90_600, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug39 = Instantiate(UwallsMove,  nextPoint.transform.position, nextPoint.transform.rotation);//MOVINGWALL
-            bug39.name = "T24uWall01";}//MOVINGWALL
+            if (obsticles){var movingWalls = Instantiate(UwallsMove,  nextPoint.transform.position, nextPoint.transform.rotation);//MOVINGWALL
+            movingWalls.name = "T24uWall01";}//MOVINGWALL
             NextPointMove("Lu90_600");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug40 = Instantiate(ULasers,  nextPoint.transform.position, nextPoint.transform.rotation);//LASER
-            bug40.name = "T24laser1";}//LASER
+            if (obsticles){var lasers = Instantiate(ULasers,  nextPoint.transform.position, nextPoint.transform.rotation);//LASER
+            lasers.name = "T24laser1";}//LASER
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){Instantiate(UMines90L,  nextPoint.transform.position, nextPoint.transform.rotation);}//MINES
@@ -475,44 +475,44 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation); //ss 7
             // Two UMinesMid sets sit only 20 apart, at -180 and -200 along local z, which makes a
             // dense double row.
-            if (obsticles){var bug41 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-            bug41.transform.Translate(0,0,-180);//MINES
-            var bug42 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-            bug42.transform.Translate(0,0,-200);}//MINES
+            if (obsticles){var mines1 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+            mines1.transform.Translate(0,0,-180);//MINES
+            var mines2 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+            mines2.transform.Translate(0,0,-200);}//MINES
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-            // One UMinesSides set stays at the origin, and a second one, bug43, is moved 60 back.
+            // One UMinesSides set stays at the origin, and a second one, mines1, is moved 60 back.
             // The Mid set sits at -260. That makes three rows across this straight.
-            if(obsticles){var bug43 = Instantiate(UMinesSides,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+            if(obsticles){var mines1 = Instantiate(UMinesSides,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
                 Instantiate(UMinesSides,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-                bug43.transform.Translate(0,0,-60);//MINES
-                var bug44 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-                bug44.transform.Translate(0,0,-260);}//MINES
+                mines1.transform.Translate(0,0,-60);//MINES
+                var mines2 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+                mines2.transform.Translate(0,0,-260);}//MINES
             NextPointMove("Ustraight1200");
             Instantiate(Ru90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Ru90_1200"); //ss 8
             Instantiate(Ru90_600, nextPoint.transform.position, nextPoint.transform.rotation);//SLAM
-            if (obsticles){var bug45 = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);//SLAM
-            bug45.name = "T24slamB1";}//SLAM
+            if (obsticles){var slam = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);//SLAM
+            slam.name = "T24slamB1";}//SLAM
             NextPointMove("Ru90_600");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             // Balls and a slammer alternate along one straight: balls at 0 and -100, the slammer
             // at -180, and more balls at -200 and -280 along local z. The names run T24ballB1 to
             // T24ballB4 and T24slamB2.
-            if (obsticles){var bug46 = Instantiate(Uballs2,  nextPoint.transform.position, nextPoint.transform.rotation);//BALL
-            bug46.name = "T24ballB1";
-                var bug47 = Instantiate(Uballs2,  nextPoint.transform.position, nextPoint.transform.rotation);//BALL
-            bug47.transform.Translate(0,0,-100);//BALL
-            bug47.name = "T24ballB2";
-                var bug48 = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);//SLAM
-            bug48.transform.Translate(0,0,-180);//SLAM
-            bug48.name = "T24slamB2";
-                var bug49 = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);//BALL
-            bug49.transform.Translate(0,0,-200);//BALL
-            bug49.name = "T24ballB3";
-                var bug50 = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);//BALL
-            bug50.transform.Translate(0,0,-280);//BALL
-            bug50.name = "T24ballB4";}//BALL
+            if (obsticles){var balls1 = Instantiate(Uballs2,  nextPoint.transform.position, nextPoint.transform.rotation);//BALL
+            balls1.name = "T24ballB1";
+                var balls2 = Instantiate(Uballs2,  nextPoint.transform.position, nextPoint.transform.rotation);//BALL
+            balls2.transform.Translate(0,0,-100);//BALL
+            balls2.name = "T24ballB2";
+                var slam = Instantiate(Slammer2,  nextPoint.transform.position, nextPoint.transform.rotation);//SLAM
+            slam.transform.Translate(0,0,-180);//SLAM
+            slam.name = "T24slamB2";
+                var balls3 = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);//BALL
+            balls3.transform.Translate(0,0,-200);//BALL
+            balls3.name = "T24ballB3";
+                var balls4 = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);//BALL
+            balls4.transform.Translate(0,0,-280);//BALL
+            balls4.name = "T24ballB4";}//BALL
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Lu90_600");
@@ -520,8 +520,8 @@ public partial class TrackCreate : MonoBehaviour
             NextPointMove("Lu90_1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(UMinesSides,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-                var bug51 = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-                bug51.transform.Translate(0,0,-180);}//MINES
+                var mines = Instantiate(UMinesMid,  nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+                mines.transform.Translate(0,0,-180);}//MINES
             NextPointMove("Ustraight1200");
             Instantiate(UpU01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(uCylindersUp,  nextPoint.transform.position, nextPoint.transform.rotation);}
@@ -542,8 +542,8 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Thin90_R, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Thin90_R");
             Instantiate(Thin1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if(obsticles){var bug52 = Instantiate(ThinMovingWall,  nextPoint.transform.position, nextPoint.transform.rotation);//MOVING WALL
-            bug52.name = "T24MWallThin1";}//MOVING WALL
+            if(obsticles){var movingWall = Instantiate(ThinMovingWall,  nextPoint.transform.position, nextPoint.transform.rotation);//MOVING WALL
+            movingWall.name = "T24MWallThin1";}//MOVING WALL
             NextPointMove("Thin1200");
             Instantiate(Thin600, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Thin600");
@@ -558,24 +558,24 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(StraightPipe1200, transform.position, transform.rotation);
             NextPointMove("StraightPipe1200");
             Instantiate(DnPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug53 = Instantiate (RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug53.name= "T25rHole1";}//holes
+            if (obsticles){var rotHole = Instantiate (RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole.name= "T25rHole1";}//holes
             NextPointMove("DnPipe01");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);}//WALL
             NextPointMove("DnPipe02");
             // The rotating holes on this course are named T25rHole1 to T25rHole5 in course order.
             Instantiate(Pipe360, nextPoint.transform.position, nextPoint.transform.rotation);
-            if(obsticles){var bug54 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug54.name= "T25rHole2";}//Holes
+            if(obsticles){var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole.name= "T25rHole2";}//Holes
             NextPointMove("Pipe360");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("StraightPipe1200");
             Instantiate(UpPipe01, nextPoint.transform.position, nextPoint.transform.rotation);  //ss 3
             NextPointMove("UpPipe01");
             Instantiate(Rpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug55 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug55.name= "T25rHole3";}//Holes
+            if (obsticles){var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole.name= "T25rHole3";}//Holes
             NextPointMove("Rpipe180");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("DnPipe02");
@@ -586,13 +586,13 @@ public partial class TrackCreate : MonoBehaviour
             if (obsticles){Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);}//SLOW
             NextPointMove("DnPipe02");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug56 = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
-                bug56.name= "T25slam1";// SLAM
+            if (obsticles){var slam = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name= "T25slam1";// SLAM
             }//SLAM
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug57 = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
-                bug57.name= "T25slam2";}//slam
+            if (obsticles){var slam = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name= "T25slam2";}//slam
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Rpipe90_600");
@@ -613,7 +613,7 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(Thin90_R, nextPoint.transform.position, nextPoint.transform.rotation);//ss 3
             NextPointMove("Thin90_R");
             Instantiate(ThinUp01, nextPoint.transform.position, nextPoint.transform.rotation);
-            if (obsticles){var bug58 = Instantiate(ThinWallUp, nextPoint.transform.position, nextPoint.transform.rotation);}//WALL
+            if (obsticles){var wall = Instantiate(ThinWallUp, nextPoint.transform.position, nextPoint.transform.rotation);}//WALL
             NextPointMove("ThinUp01");
             Instantiate(ThinUp02, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("ThinUp02");
@@ -622,8 +622,8 @@ public partial class TrackCreate : MonoBehaviour
             Instantiate(ConnectThinToWide1200, nextPoint.transform.position, nextPoint.transform.rotation); //ss 6
             // This ramp is placed 180 back along the connector's local z, whatever the obsticles
             // setting.
-            var bug59 = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug59.transform.Translate(0,0,-180);
+            var ramp = Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
+            ramp.transform.Translate(0,0,-180);
             NextPointMove("ConnectThinToWide1200");
             Instantiate(ConnectFlatToPipe, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("ConnectFlatToPipe");
@@ -632,14 +632,14 @@ public partial class TrackCreate : MonoBehaviour
             // The wall is moved 180 back. The first hole sits at the origin, and the second sits
             // 360 back and is turned 180 degrees to face the other way. All three are on a single
             // straight.
-            if (obsticles){var bug60 = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug60.transform.Translate(0,0,-180);//WALL
-            var bug61 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug61.name= "T25rHole4";//Holes
-            var bug62 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-            bug62.transform.Translate(0,0,-360);
-            bug62.transform.Rotate(0,180,0);
-            bug62.name= "T25rHole5";}//Holes
+            if (obsticles){var wall = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Translate(0,0,-180);//WALL
+            var rotHole1 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole1.name= "T25rHole4";//Holes
+            var rotHole2 = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+            rotHole2.transform.Translate(0,0,-360);
+            rotHole2.transform.Rotate(0,180,0);
+            rotHole2.name= "T25rHole5";}//Holes
             NextPointMove("StraightPipe1200");
             Instantiate(PipeUp600, nextPoint.transform.position, nextPoint.transform.rotation);//ss 4
             NextPointMove("PipeUp600");
@@ -656,8 +656,8 @@ public partial class TrackCreate : MonoBehaviour
             if (obsticles){Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);//MINES
                 // PipeMinesMid sits at the piece origin and PipeMinesSides sits 180 back, so the
                 // mines alternate between the middle and the sides.
-                var bug63 =Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);//MINES
-            bug63.transform.Translate(0,0,-180);}//ss 5
+                var mines =Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);//MINES
+            mines.transform.Translate(0,0,-180);}//ss 5
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);}//WALL

@@ -79,8 +79,8 @@ public partial class bo : MonoBehaviour
                 var y = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
                 var z = Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
                 z.transform.Translate(0, 0, -240);
-                var a = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0,-360);
+                var mines = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0,-360);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ru90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -120,9 +120,9 @@ public partial class bo : MonoBehaviour
                 // original backward axis, and only then is the wall turned 180 degrees about its
                 // own y axis. Swapping the two calls would move it 20 units the other way, because
                 // after the turn local -z points forward.
-                var q = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.transform.Translate(0, 0, -20);
-                q.transform.Rotate(0,180,0);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Translate(0, 0, -20);
+                wall.transform.Rotate(0,180,0);
             }
             NextPointMove("Lu90_1200");
             Instantiate(Ustraight600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -157,15 +157,15 @@ public partial class bo : MonoBehaviour
                 Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
                 // PipeSlowMid sits at the anchor and PipeSlowSides sits 200 units back. This
                 // alternates middle and side slow zones.
-                var a = Instantiate(PipeSlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -200);
+                var slow = Instantiate(PipeSlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0, 0, -200);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var b = Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -200);
+                var slow = Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0, 0, -200);
             }
             NextPointMove("StraightPipe1200");
            
@@ -202,8 +202,8 @@ public partial class bo : MonoBehaviour
             if (obsticles){
                 // The rotating hole and the ball on this straight share the anchor. Their names
                 // carry the track number so names stay unique across layouts.
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T2rHole1";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T2rHole1";
                 var ball = Instantiate(pipeBalls, nextPoint.transform.position, nextPoint.transform.rotation);
                 ball.name = "T2ball1";
             }
@@ -236,15 +236,15 @@ public partial class bo : MonoBehaviour
                 // This hole is named T2rHole4 even though it is placed before T2rHole3. The
                 // suffixes are identifiers, not a placement order, so do not renumber them by
                 // position.
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T2rHole4";
-                q.transform.Rotate(0,180,0);
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T2rHole4";
+                rotHole.transform.Rotate(0,180,0);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Pipe360, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T2rHole3";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T2rHole3";
             }
             NextPointMove("Pipe360");
             Instantiate(Rpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -267,15 +267,15 @@ public partial class bo : MonoBehaviour
                 // The ramp and the slow mid zone on this straight appear only with obstacles on.
                 // The slow zone is 120 units back from the ramp's position.
                 Instantiate(Ramp01, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0,0,-120);
+                var slow = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0,0,-120);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
                 Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0,0,-200);
+                var slow = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0,0,-200);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -286,14 +286,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var b = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.name = "T3slamB1";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T3slamB1";
             }
             NextPointMove("Lu90_1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T3slam1";
+                var slam = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T3slam1";
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -393,16 +393,16 @@ public partial class bo : MonoBehaviour
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
                 // This only turns the side walls 180 degrees about y with no offset, so they stay
                 // on the anchor but face the other way.
-                a.transform.Rotate(0, 180, 0);
+                wall.transform.Rotate(0, 180, 0);
                 var balls = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);
                 balls.name = "T3ballB2";
                 balls.transform.Translate(0,0,-100);
-                var q = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T3ballB4";
-                q.transform.Translate(0, 0, -180);
+                var balls2 = Instantiate(Uballs2, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls2.name = "T3ballB4";
+                balls2.transform.Translate(0, 0, -180);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -478,20 +478,20 @@ public partial class bo : MonoBehaviour
                 // Four ThinWall copies are placed on the connector. One is at the anchor, two are
                 // at x ±47 and 200 back, and one is centred and 220 back.
                 Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(47, 0, -200);
-                var b = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -220);
-                var c = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                c.transform.Translate(-47, 0, -200);
+                var wall1 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Translate(47, 0, -200);
+                var wall2 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate(0, 0, -220);
+                var wall3 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall3.transform.Translate(-47, 0, -200);
             }
             NextPointMove("ConnectThinToWide1200");
             Instantiate(ConnectFlatToPipe, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(25, 0, 0);
-                var b = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(-25, 0, 0);
+                var wall1 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Translate(25, 0, 0);
+                var wall2 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate(-25, 0, 0);
             }
             NextPointMove("ConnectFlatToPipe");
             Instantiate(UpPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -515,8 +515,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("PipeUp600");
             Instantiate(Rpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T4rHole1";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T4rHole1";
             }
             NextPointMove("Rpipe90_1200");
             Instantiate(Lpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -558,18 +558,18 @@ public partial class bo : MonoBehaviour
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                var wall = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
                 // This wall is offset +180, which is ahead of the anchor, unlike the negative
                 // offsets used on most straights.
-                a.transform.Translate(0,0,180);
+                wall.transform.Translate(0,0,180);
                 var gun1 = Instantiate(gunnTurrent, nextPoint.transform.position, nextPoint.transform.rotation);
                 gun1.name = "T4Gun3";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(gunnTurrent, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T4Gun4";
+                var turret = Instantiate(gunnTurrent, nextPoint.transform.position, nextPoint.transform.rotation);
+                turret.name = "T4Gun4";
             }
             NextPointMove("Rpipe90_600");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -767,22 +767,22 @@ public partial class bo : MonoBehaviour
                 // The two ThinSlow02 copies differ by x -20 and z -200, so the second is
                 // off-centre and further along.
                 Instantiate(ThinSlow02, nextPoint.transform.position, nextPoint.transform.rotation);
-                var b = Instantiate(ThinSlow02, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(-20, 0, -200);
+                var slow = Instantiate(ThinSlow02, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(-20, 0, -200);
             }
             NextPointMove("ConnectWideToThin1200");
             Instantiate(ThinDn01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17, 0, 0);
+                var slow = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(17, 0, 0);
             }
             NextPointMove("ThinDn01");
             Instantiate(Thin1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
                 // Walls on thin pieces use x ±17 to reach either side of the centre line.
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17, 0, -180); 
+                var wall = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Translate(17, 0, -180); 
             }
             NextPointMove("Thin1200");
             Instantiate(ThinDn02, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -795,10 +795,10 @@ public partial class bo : MonoBehaviour
             NextPointMove("ThinDn02");
             Instantiate(Thin90_L, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17, 0, 0);
-                var b = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(-17, 0, 0);
+                var wall1 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Translate(17, 0, 0);
+                var wall2 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate(-17, 0, 0);
             }
             NextPointMove("Thin90_L");
             Instantiate(Thin90_R, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -812,9 +812,9 @@ public partial class bo : MonoBehaviour
             if (obsticles) {
                 // Translate(0,0,-360) runs before the 180 degree turn, so the cylinders sit 360
                 // units back and face the reverse way.
-                var q = Instantiate(FlatCylinders, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.transform.Translate(0, 0, -360);
-                q.transform.Rotate(0, 180, 0);
+                var cylinders = Instantiate(FlatCylinders, nextPoint.transform.position, nextPoint.transform.rotation);
+                cylinders.transform.Translate(0, 0, -360);
+                cylinders.transform.Rotate(0, 180, 0);
                 var gun = Instantiate(gunnTurrent, nextPoint.transform.position, nextPoint.transform.rotation);
                 gun.name = "T6Gun1";
             }
@@ -844,10 +844,10 @@ public partial class bo : MonoBehaviour
                 Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
                 // Side slow zones are placed at 0, -180 and -360 along the piece, 180 apart, with
                 // one middle zone at the anchor.
-                var a = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
-                var b = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -360);
+                var slow1 = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow1.transform.Translate(0, 0, -180);
+                var slow2 = Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow2.transform.Translate(0, 0, -360);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -869,10 +869,10 @@ public partial class bo : MonoBehaviour
             NextPointMove("Ru90_600");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
-                var b = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Rotate(0, 180, 0);
+                var slow = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0, 0, -180);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Lu90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -898,8 +898,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("UpU01");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("Ustraight1200");
             Instantiate(UpU02, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -929,16 +929,16 @@ public partial class bo : MonoBehaviour
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(pipeBalls, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7ballB2";
+                var balls = Instantiate(pipeBalls, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T7ballB2";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Lpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("Lpipe90_1200");
             Instantiate(DnPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7slamB1";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T7slamB1";
             }
             NextPointMove("DnPipe01");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -946,8 +946,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("DnPipe02");
             Instantiate(Lpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){
-                var a = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7slamB2";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T7slamB2";
             }
             NextPointMove("Lpipe90_1200");
             Instantiate(Lpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -955,14 +955,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("Lpipe90_1200");
             Instantiate(DnPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7slamB3";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T7slamB3";
             }
             NextPointMove("DnPipe01");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7slamB4";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T7slamB4";
             }
             NextPointMove("DnPipe02");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -972,26 +972,26 @@ public partial class bo : MonoBehaviour
             NextPointMove("Rpipe90_1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7laser1";
+                var lasers = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
+                lasers.name = "T7laser1";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(UpPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7rHole1";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T7rHole1";
             }
             NextPointMove("UpPipe01");
             Instantiate(UpPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7rHole2";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T7rHole2";
             }
             NextPointMove("UpPipe02");
             Instantiate(Lpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T7rHole3";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T7rHole3";
             }
             NextPointMove("Lpipe90_600");
             Instantiate(PipeUp600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1015,17 +1015,17 @@ public partial class bo : MonoBehaviour
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 // The two side-mine groups are only 40 units apart, at -180 and -220.
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
-                var b = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -220);
+                var mines1 = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines1.transform.Translate(0, 0, -180);
+                var mines2 = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines2.transform.Translate(0, 0, -220);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
         }
@@ -1041,12 +1041,12 @@ public partial class bo : MonoBehaviour
             if (obsticles){
                 // Five ThinMine02 copies are placed in the x 58 lane, spaced 90 apart from 0 to
                 // -360. For example, the third is at z -180.
-                var a = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(58, 0, 0);
-                var b = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(58, 0, -90);
-                var c = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
-                c.transform.Translate(58, 0, -180);
+                var mines1 = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines1.transform.Translate(58, 0, 0);
+                var mines2 = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines2.transform.Translate(58, 0, -90);
+                var mines3 = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines3.transform.Translate(58, 0, -180);
                 var d = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
                 d.transform.Translate(58, 0, -270);
                 var e = Instantiate(ThinMine02, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1095,9 +1095,9 @@ public partial class bo : MonoBehaviour
             NextPointMove("ConnectUtoPipe");
             Instantiate(Lpipe270, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.transform.Rotate(0, 180, 0);
-                q.name = "T8rHole1";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.transform.Rotate(0, 180, 0);
+                rotHole.name = "T8rHole1";
             }
             NextPointMove("Lpipe270");
             Instantiate(Rpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1152,8 +1152,8 @@ public partial class bo : MonoBehaviour
             tag1.tag = "Up1200";
             if(obsticles){
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
 
             }
             NextPointMove("StraightPipe1200");
@@ -1163,8 +1163,8 @@ public partial class bo : MonoBehaviour
             tag2.tag = "Up1200";
             if(obsticles){
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
 
             }
             NextPointMove("StraightPipe1200");
@@ -1194,8 +1194,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("StraightPipe1200");
             Instantiate(Lpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T9rHole3";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T9rHole3";
             }
             NextPointMove("Lpipe90_600");
             Instantiate(Lpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1207,20 +1207,20 @@ public partial class bo : MonoBehaviour
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
                 Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var wall = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(pipeBalls, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T9ballB1";
+                var balls = Instantiate(pipeBalls, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T9ballB1";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(DnPipe01, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("DnPipe01");
             // sp3 and sp4 repeat the same rename-and-tag step as sp1 and sp2 on the straights
@@ -1231,8 +1231,8 @@ public partial class bo : MonoBehaviour
             tag3.tag = "Up1200";
             if (obsticles) {
                 Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -120);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -120);
             }
             NextPointMove("StraightPipe1200");
             var sp4 = Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1241,8 +1241,8 @@ public partial class bo : MonoBehaviour
             tag4.tag = "Up1200";
             if (obsticles) {
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -120);
+                var mines = Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -120);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1269,10 +1269,10 @@ public partial class bo : MonoBehaviour
             NextPointMove("StraightPipe600");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){
-                var a = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0,180, 0);
-                var b = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate (0, 0, -180);
+                var wall1 = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Rotate(0,180, 0);
+                var wall2 = Instantiate(PipeWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate (0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1372,13 +1372,13 @@ public partial class bo : MonoBehaviour
             Instantiate(Thin1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate (ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -120);
-                var b = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
+                var slow1 = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow1.transform.Translate(0, 0, -120);
+                var slow2 = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
                 // The last two slow zones are placed side by side at x ±18.6, both at -240.
-                b.transform.Translate(18.6f, 0, -240);
-                var c = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
-                c.transform.Translate(-18.6f, 0, -240); 
+                slow2.transform.Translate(18.6f, 0, -240);
+                var slow3 = Instantiate(ThinSlow01, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow3.transform.Translate(-18.6f, 0, -240); 
             }
             NextPointMove("Thin1200");
         }
@@ -1397,8 +1397,8 @@ public partial class bo : MonoBehaviour
             if (obsticles){
                 var r = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
                 r.transform.Translate(60, 0, -200);
-                var q = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.transform.Translate(-60, 0, -200);
+                var wall = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Translate(-60, 0, -200);
             }
             NextPointMove("Wide1200");
             Instantiate(Wide1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1420,8 +1420,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("StraightPipe1200");
             Instantiate(PipeUp600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T11rHole2";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T11rHole2";
             }
             NextPointMove("PipeUp600");
             Instantiate(Lpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1474,25 +1474,25 @@ public partial class bo : MonoBehaviour
             NextPointMove("DnPipe02");
             Instantiate(ConnectPipeToU, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
 
             }
             NextPointMove("ConnectPipeToU");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
                 // This wall is moved +14, a short step ahead of the anchor.
-                a.transform.Translate(0, 0, 14);
-                var b = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.name = "T11ballB2";
+                wall.transform.Translate(0, 0, 14);
+                var balls = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T11ballB2";
             }
 
             NextPointMove("Ustraight1200");
             Instantiate(Ru90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("Ru90_1200");
             Instantiate(UpU01, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1546,8 +1546,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("Lpipe90_1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles) {
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Lpipe90_600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1555,35 +1555,35 @@ public partial class bo : MonoBehaviour
             NextPointMove("Lpipe90_600");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T12rHole2";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T12rHole2";
             }
             NextPointMove("StraightPipe600");
             Instantiate(Lpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
-                a.name = "T12rHole3";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.transform.Rotate(0, 180, 0);
+                rotHole.name = "T12rHole3";
             }
             NextPointMove("Lpipe90_1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(PipeMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(PipeMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1600,12 +1600,12 @@ public partial class bo : MonoBehaviour
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(UWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                var wall = Instantiate(UWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
                 // The middle wall is moved 60 units ahead of the anchor, the opposite direction
                 // from most offsets in this method.
-                a.transform.Translate(0, 0, 60);
-                var b = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.name = "T12ballB1";
+                wall.transform.Translate(0, 0, 60);
+                var balls = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T12ballB1";
             }
             NextPointMove("Ustraight1200");
             Instantiate(ConnectUtoPipe, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1619,14 +1619,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("Rpipe90_1200");
             Instantiate(StraightPipe600, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("StraightPipe600");
             Instantiate(Rpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
+                var wall = Instantiate(PipeWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
             }
             NextPointMove("Rpipe90_1200");
             Instantiate(Rpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1643,14 +1643,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("DnPipe01");
             Instantiate(DnPipe02, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var b = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.name = "T12slamB1";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T12slamB1";
             }
             NextPointMove("DnPipe02");
             Instantiate(ConnectPipeToFlat, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var c = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
-                c.name = "T12slamB2";
+                var slam = Instantiate(Slammer2, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T12slamB2";
             }
             NextPointMove("ConnectPipeToFlat");
         }
@@ -1686,17 +1686,17 @@ public partial class bo : MonoBehaviour
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Rotate(0, 180, 0);
-                var b = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -180);
+                var wall = Instantiate(UWallSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Rotate(0, 180, 0);
+                var slow = Instantiate(USlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow.transform.Translate(0, 0, -180);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("Ustraight1200");
 
@@ -1715,8 +1715,8 @@ public partial class bo : MonoBehaviour
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(USlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -180);
+                var mines = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines.transform.Translate(0, 0, -180);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ru90_600, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1769,14 +1769,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("Lpipe90_1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){
-                var a = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T13laser1";
+                var lasers = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
+                lasers.name = "T13laser1";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T13laser2";
+                var lasers = Instantiate(PipeLasers, nextPoint.transform.position, nextPoint.transform.rotation);
+                lasers.name = "T13laser2";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe270, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1808,25 +1808,25 @@ public partial class bo : MonoBehaviour
             NextPointMove("ConnectFlatToPipe");
             Instantiate(Lpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.name = "T14rHole1";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.name = "T14rHole1";
             }
             NextPointMove("Lpipe180");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe180, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var q = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
-                q.transform.Rotate(0, 180, 0);
-                q.name = "T14rHole2";
+                var rotHole = Instantiate(RotHole, nextPoint.transform.position, nextPoint.transform.rotation);
+                rotHole.transform.Rotate(0, 180, 0);
+                rotHole.name = "T14rHole2";
             }
             NextPointMove("Rpipe180");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(PipeSlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -150);
-                var b = Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -360);
+                var slow1 = Instantiate(PipeSlowSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow1.transform.Translate(0, 0, -150);
+                var slow2 = Instantiate(PipeSlowMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                slow2.transform.Translate(0, 0, -360);
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Lpipe270, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1863,8 +1863,8 @@ public partial class bo : MonoBehaviour
             NextPointMove("ThinUp02");
             Instantiate(ConnectThinToWide1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17.8f, 0, 0);
+                var wall = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall.transform.Translate(17.8f, 0, 0);
             }
             NextPointMove("ConnectThinToWide1200");
             Instantiate(ConnectFlatToPipe, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1874,14 +1874,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("Lpipe270");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T14slam1";
+                var slam = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T14slam1";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(StraightPipe1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T14slam2";
+                var slam = Instantiate(Slammer, nextPoint.transform.position, nextPoint.transform.rotation);
+                slam.name = "T14slam2";
             }
             NextPointMove("StraightPipe1200");
             Instantiate(Rpipe90_1200, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1896,10 +1896,10 @@ public partial class bo : MonoBehaviour
             NextPointMove("Thin1200");
             Instantiate(Thin1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles){
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17.8f, 0, 0);
-                var b = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(-17.8f,0,0);
+                var wall1 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Translate(17.8f, 0, 0);
+                var wall2 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate(-17.8f,0,0);
                 var g = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
                 g.transform.Translate(0, 0, -180);
 
@@ -1908,8 +1908,8 @@ public partial class bo : MonoBehaviour
             Instantiate(ThinUp600, nextPoint.transform.position, nextPoint.transform.rotation);
             // These four walls on ThinUp600 are placed with no obsticles check, so they are part
             // of the layout.
-            var c = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-            c.transform.Translate(17.8f, 0, 0);
+            var wall = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+            wall.transform.Translate(17.8f, 0, 0);
             var d = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
             d.transform.Translate(-17.8f, 0,0);
             var e = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1931,10 +1931,10 @@ public partial class bo : MonoBehaviour
             NextPointMove("Thin90_L");
             Instantiate(ConnectThinToWide1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(17.8f, 0, 0);
-                var b = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(-17.8f, 0, 0);
+                var wall1 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall1.transform.Translate(17.8f, 0, 0);
+                var wall2 = Instantiate(ThinWall, nextPoint.transform.position, nextPoint.transform.rotation);
+                wall2.transform.Translate(-17.8f, 0, 0);
             }
             NextPointMove("ConnectThinToWide1200");
             Instantiate(ConnectFlatToU, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1976,19 +1976,19 @@ public partial class bo : MonoBehaviour
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -100);
-                var b = Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -340);
+                var mines1 = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines1.transform.Translate(0, 0, -100);
+                var mines2 = Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines2.transform.Translate(0, 0, -340);
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
                 Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                var a = Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.transform.Translate(0, 0, -100);
-                var b = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
-                b.transform.Translate(0, 0, -340);
+                var mines1 = Instantiate(UMinesSides, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines1.transform.Translate(0, 0, -100);
+                var mines2 = Instantiate(UMinesMid, nextPoint.transform.position, nextPoint.transform.rotation);
+                mines2.transform.Translate(0, 0, -340);
             }
             NextPointMove("Ustraight1200");
             Instantiate(UpU01, nextPoint.transform.position, nextPoint.transform.rotation);
@@ -1999,14 +1999,14 @@ public partial class bo : MonoBehaviour
             NextPointMove("UpU02");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if(obsticles){
-                var a = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T15ballB3";
+                var balls = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T15ballB3";
             }
             NextPointMove("Ustraight1200");
             Instantiate(Ustraight1200, nextPoint.transform.position, nextPoint.transform.rotation);
             if (obsticles) {
-                var a = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
-                a.name = "T15ballB4";
+                var balls = Instantiate(Uballs, nextPoint.transform.position, nextPoint.transform.rotation);
+                balls.name = "T15ballB4";
                 Instantiate(UWallMid, nextPoint.transform.position, nextPoint.transform.rotation);
             }
             NextPointMove("Ustraight1200");

@@ -1085,9 +1085,8 @@ public class Car : MonoBehaviour
                 {
                     // constantForce keeps the last value, so releasing the key has to clear z
                     // explicitly.
-                    int down = 0;
                     Vector3 down1 = constantForce.relativeForce;
-                    down1.z = down;
+                    down1.z = 0;
                     constantForce.relativeForce = down1;
                     thrustDown2 = true;
                 }

@@ -175,14 +175,12 @@ public partial class Selections : MonoBehaviour
 		boosterRefill = PlayerPrefs.GetFloat ("brNum");
 		wRefresh = PlayerPrefs.GetFloat ("wrNum");
 		
-		float pValue = progNum;
 		// Rect is a struct, so it is copied, changed, and written back. Changing the copy alone
 		// would not move the bar.
 		Rect r1 = redBar.guiTexture.pixelInset;
 		// The bar's x offset in pixels equals the raw progress value.
-		r1.x = pValue;
-		Rect r2 = r1;
-		redBar.guiTexture.pixelInset = r2;
+		r1.x = progNum;
+		redBar.guiTexture.pixelInset = r1;
 		
 		// These blocks run in order, so a later one overrides an earlier one. At 386 and above,
 		// the 192 block sets tBonus to 500 and pointCost to 150, then the 386 block replaces them

@@ -1532,7 +1532,6 @@ public class Car : MonoBehaviour
 
     public virtual void Main()
     {
-        wheels = new Wheel[frontWheels.Length + rearWheels.Length];
     }
 }
 

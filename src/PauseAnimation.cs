@@ -155,7 +155,7 @@ public void Update ()
 	 	else
 	animation[animName].speed = 1;
 				
-		// The shared flag is cleared in LateUpdate, after every instance has seen it this frame.
+		// The shared flag is cleared in LateUpdate, after every instance's Update this frame.
 		if(soundStart)
 		RestartSound();
 

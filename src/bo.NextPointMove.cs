@@ -247,23 +247,20 @@ public partial class bo : UnityEngine.MonoBehaviour
         }
         if ((moveName == "OuterWide600")) 
         {
-            // These Wide and Wide2Thin outer pieces only roll the marker about its forward axis
-            // and do not advance it; a 360 roll leaves the heading unchanged, while a 180 roll
-            // turns the marker upside down, which flips the sign of later sideways and vertical
-            // offsets.
-            this.nextPoint.transform.Rotate(0f, 0f, -180f);
+            // The outer Wide and Wide2Thin pieces advance as the inner Wide ones do.
+            this.nextPoint.transform.Translate(0f, 0f, -180f);
         }
         if ((moveName == "OuterWide1200")) 
         {
-            this.nextPoint.transform.Rotate(0f, 0f, -360f);
+            this.nextPoint.transform.Translate(0f, 0f, -360f);
         }
         if ((moveName == "OuterWide2Thin600")) 
         {
-            this.nextPoint.transform.Rotate(0f, 0f, -180f);
+            this.nextPoint.transform.Translate(0f, 0f, -180f);
         }
         if ((moveName == "OuterWide2Thin1200")) 
         {
-            this.nextPoint.transform.Rotate(0f, 0f, -360f);
+            this.nextPoint.transform.Translate(0f, 0f, -360f);
         }
         if ((moveName == "Lpipe90_600")) 
         {

@@ -22,6 +22,9 @@ public class HelperScriptTests : GameTest {
     Near (new Vector3 (1080, 180, -2520), Scenes.Find ("UpU02(Clone)").transform.position);
     Near (new Vector3 (0, 0, 180), Scenes.Find ("ConnectWideToThin600(Clone)").transform.position);
     Near (Vector3.zero, builder.nextPoint.transform.position);
+    builder.NextPointMove ("OuterWide600");
+    builder.NextPointMove ("OuterWide2Thin1200");
+    Near (new Vector3 (0, 0, -540), builder.nextPoint.transform.position);
     Near (new Vector3 (360, 0, -2520), Scenes.Find ("T1laser1").transform.position);
   }
 
